@@ -2,6 +2,7 @@ using System.Drawing;
 using System.Timers;
 using BradeLia.Properties;
 using System.Windows.Forms;
+using Weather;
 
 namespace BradeLia
 {
@@ -14,9 +15,9 @@ namespace BradeLia
             _pb = pb;
         }
 
-        private Weather last;
+        private WeatherEngine last;
 
-        public WayPoint(PictureBox pb, Weather generated)
+        public WayPoint(PictureBox pb, WeatherEngine generated)
         {
             _pb = pb;
             last = generated;
@@ -30,7 +31,7 @@ namespace BradeLia
 
         public void Draw()
         {
-            last = Weather.Generate(last);
+            last = WeatherEngine.Generate(last);
             Limg(last.Status);
         }
 

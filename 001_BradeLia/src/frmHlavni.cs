@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Globalization;
 using System.Threading;
 using System.Windows.Forms;
-using BradeLia.Database;
-using BradeLia.Modul;
 using System.Diagnostics;
 using BradeLia.Properties;
 

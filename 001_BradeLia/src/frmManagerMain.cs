@@ -262,7 +262,7 @@ namespace BradeLia
                 {
                     timeT.Text = PrevedIntNaFormatCasu(cs.Time);
                 }
-                else if (game.Type == GameType.Normal && gstage.StageO.TimeTrial)
+                else if (game.Type == GameType.Tour && gstage.StageO.TimeTrial)
                 {
                     timeT.Text = PrevedIntNaFormatCasu(cs.TotalTime);
                     cs.TimeTrialCheckTime = cs.TotalTime;
@@ -1149,7 +1149,7 @@ namespace BradeLia
                 foreach (CyclistStatistics c in CyclistStatisticsList)
                 {
                     c.Time = PrevedFormatCasuNaInt(c.Controls.time.Text) + 30000;
-                    if (_game.Type == GameType.Normal)
+                    if (_game.Type == GameType.Tour)
                     {
                         c.Time = c.Time - c.TimeTrialCheckTime;
                     }
