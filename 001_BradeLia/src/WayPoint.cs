@@ -58,10 +58,10 @@ namespace BradeLia
                     _pb.Image = Resources.oblacnov;
                     break;
                 case 5:
-                    _pb.Image = Resources.zatazeno;
+                    _pb.Image = Resources.dest;
                     break;
                 case 11:
-                    _pb.Image = Resources.zatazenov;
+                    _pb.Image = Resources.destv;
                     break;
                 case 6:
                     _pb.Image = Resources.mlha;

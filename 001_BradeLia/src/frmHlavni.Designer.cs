@@ -104,6 +104,11 @@ namespace BradeLia
         private System.Windows.Forms.Button btnHelp;
 
         /// <summary>
+        /// The Weather button.
+        /// </summary>
+        private System.Windows.Forms.Button btnWeather;
+
+        /// <summary>
         /// The LinkLabel to the author's site.
         /// </summary>
         private System.Windows.Forms.LinkLabel llabSysaLin;
@@ -147,6 +152,7 @@ namespace BradeLia
             this.btnExit = new System.Windows.Forms.Button();
             this.pnlMainMenu = new System.Windows.Forms.Panel();
             this.btnHelp = new System.Windows.Forms.Button();
+            this.btnWeather = new System.Windows.Forms.Button();
             this.btnOptions = new System.Windows.Forms.Button();
             this.lblSlogan = new System.Windows.Forms.Label();
             this.pnlLanguages = new System.Windows.Forms.Panel();
@@ -325,6 +331,7 @@ namespace BradeLia
             // pnlMainMenu
             // 
             this.pnlMainMenu.BackColor = System.Drawing.Color.Transparent;
+            this.pnlMainMenu.Controls.Add(this.btnWeather);
             this.pnlMainMenu.Controls.Add(this.btnHelp);
             this.pnlMainMenu.Controls.Add(this.btnOptions);
             this.pnlMainMenu.Controls.Add(this.lblSlogan);
@@ -353,6 +360,21 @@ namespace BradeLia
             this.btnHelp.Text = "Help";
             this.btnHelp.UseVisualStyleBackColor = false;
             this.btnHelp.Click += new System.EventHandler(this.btnHelp_Click);
+            // 
+            // btnWeather
+            // 
+            this.btnWeather.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(160)))), ((int)(((byte)(52)))));
+            this.btnWeather.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnWeather.FlatAppearance.BorderSize = 0;
+            this.btnWeather.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnWeather.Font = new System.Drawing.Font("Handel Gothic AT", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.btnWeather.Location = new System.Drawing.Point(563, 201);
+            this.btnWeather.Name = "btnWeather";
+            this.btnWeather.Size = new System.Drawing.Size(304, 51);
+            this.btnWeather.TabIndex = 22;
+            this.btnWeather.Text = "Weather";
+            this.btnWeather.UseVisualStyleBackColor = false;
+            this.btnWeather.Click += new System.EventHandler(this.btnWeather_Click);
             // 
             // btnOptions
             // 

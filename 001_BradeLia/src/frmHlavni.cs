@@ -127,6 +127,7 @@ namespace BradeLia
             btnOptions.Text = Lang.Options;
             btnHelp.Text = Lang.Help;
             btnStage.Text = Lang.Stage;
+            btnWeather.Text = Lang.Weather;
 
             this.Text = "ZenmeLia - " + Lang.MainMenu;
         }

@@ -86,7 +86,7 @@ namespace BradeLia
             this.btnBack.Text = Lang.Back;
 
             //getting all directories with stages
-            string[] directories = Directory.GetDirectories("WeatherStages\\");
+            string[] directories = Directory.GetDirectories("WeatherStages");
 
             int i;
             for (i = 0; i < directories.Length; i++)
