@@ -9,23 +9,31 @@ using Xunit;
 public class ZakladTests : Pomoc
 {
     [Fact]
-    public void EnglishShowsTheMainMenuAndOptionsGoesBackToTheLanguages()
+    public void EachLanguageButtonShowsTheMainMenuInItsLanguageAndOptionsGoesBack()
     {
         frmHlavni f = new frmHlavni();
         f.Show();
 
-        Klik(Pole<Button>(f, "btnEnglish"));
-
+        Klik(Pole<Button>(f, "btnCesky"));
         Assert.True(Pole<Panel>(f, "pnlMainMenu").Visible);
-        Assert.Equal("ZenmeLia - Main menu", f.Text);
-        Assert.Equal("Tour", Pole<Button>(f, "btnTourDeFrance").Text);
-        Assert.Equal("Time trial", Pole<Button>(f, "btnTimeTrial").Text);
-        Assert.Equal("Load", Pole<Button>(f, "btnLoad").Text);
+        Assert.Equal("ZenmeLia - Hlavní menu", f.Text);
+        Assert.Equal("Časovka", Pole<Button>(f, "btnTimeTrial").Text);
+        Assert.Equal("Počasí", Pole<Button>(f, "btnWeather").Text);
 
         Klik(Pole<Button>(f, "btnOptions"));
-
         Assert.True(Pole<Panel>(f, "pnlLanguages").Visible);
         Assert.False(Pole<Panel>(f, "pnlMainMenu").Visible);
+
+        Klik(Pole<Button>(f, "btnDeutsch"));
+        Assert.Equal("ZenmeLia - Hauptmenü", f.Text);
+        Assert.Equal("Zeitfahren", Pole<Button>(f, "btnTimeTrial").Text);
+        Assert.Equal("Laden", Pole<Button>(f, "btnLoad").Text);
+
+        Klik(Pole<Button>(f, "btnOptions"));
+        Klik(Pole<Button>(f, "btnEnglish"));
+        Assert.Equal("ZenmeLia - Main menu", f.Text);
+        Assert.Equal("Time trial", Pole<Button>(f, "btnTimeTrial").Text);
+        Assert.Equal("Load", Pole<Button>(f, "btnLoad").Text);
     }
 
     [Fact]
