@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Data.SqlServerCe;
 using System.Globalization;
 using System.IO;
@@ -86,6 +87,25 @@ public abstract class Pomoc : IDisposable
         string text = null;
         Modalne(akce, f => { text = Pole<string>(f, "msgbox_text"); f.Close(); });
         return text;
+    }
+
+    /// <summary>
+    /// The rows that the query gives, each as its values.
+    /// </summary>
+    protected static List<object[]> Radky(string sql)
+    {
+        SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString);
+        conn.Open();
+        IDataReader ctenar = new SqlCeCommand(sql, conn).ExecuteReader();
+        List<object[]> radky = new List<object[]>();
+        while (ctenar.Read())
+        {
+            object[] radek = new object[ctenar.FieldCount];
+            ctenar.GetValues(radek);
+            radky.Add(radek);
+        }
+        conn.Close();
+        return radky;
     }
 
     protected static List<string> Texty(Control panel)
