@@ -31,6 +31,7 @@ namespace BradeLia
             this.lblMountain = new System.Windows.Forms.Label();
             this.lblSprint = new System.Windows.Forms.Label();
             this.button2 = new System.Windows.Forms.Button();
+            this.button4 = new System.Windows.Forms.Button();
             this.lblTop = new System.Windows.Forms.Label();
             this.btnPreviousStageNormal = new System.Windows.Forms.Button();
             this.btnNextStageNormal = new System.Windows.Forms.Button();
@@ -202,6 +203,7 @@ namespace BradeLia
             this.pnlNormal.Controls.Add(this.button3);
             this.pnlNormal.Controls.Add(this.pnlCyclistListNormal);
             this.pnlNormal.Controls.Add(this.button2);
+            this.pnlNormal.Controls.Add(this.button4);
             this.pnlNormal.Controls.Add(this.lblTop);
             this.pnlNormal.Controls.Add(this.btnPreviousStageNormal);
             this.pnlNormal.Controls.Add(this.btnNextStageNormal);
@@ -281,6 +283,21 @@ namespace BradeLia
             this.button2.Text = "print";
             this.button2.UseVisualStyleBackColor = false;
             this.button2.Click += new System.EventHandler(this.button2_Click);
+            // 
+            // button4
+            // 
+            this.button4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(160)))), ((int)(((byte)(52)))));
+            this.button4.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.button4.FlatAppearance.BorderSize = 0;
+            this.button4.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.button4.Font = new System.Drawing.Font("Handel Gothic AT", 15F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.button4.Location = new System.Drawing.Point(-2, 457);
+            this.button4.Name = "button4";
+            this.button4.Size = new System.Drawing.Size(309, 40);
+            this.button4.TabIndex = 21;
+            this.button4.Text = "full print";
+            this.button4.UseVisualStyleBackColor = false;
+            this.button4.Click += new System.EventHandler(this.button4_Click);
             // 
             // lblTop
             // 
@@ -694,6 +711,7 @@ namespace BradeLia
         private System.Windows.Forms.PrintPreviewDialog printPreviewDialog1;
         private System.Windows.Forms.Button button1;
         private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button button4;
         private System.Windows.Forms.PrintPreviewDialog printPreviewDialog2;
         private System.Windows.Forms.Button btnBack;
         private System.Windows.Forms.PictureBox pictureBox1;

@@ -91,6 +91,7 @@ namespace BradeLia
 
             button1.Text = Lang.Print;
             button2.Text = Lang.Print;
+            button4.Text = Lang.FullPrint;
 
             jumpToStageIndex.Minimum = 1;
             
@@ -120,7 +121,7 @@ namespace BradeLia
             {
                 pnlNormal.Visible = false;
                 pnlTimeTrial.Visible = true;
-                
+                pnlTimeTrial.Controls.Add(button4);
             }
             else
             {
@@ -761,6 +762,7 @@ namespace BradeLia
                 btnNextStageTime.Enabled = false;
                 button1.Enabled = false;
                 button2.Enabled = false;
+                button4.Enabled = false;
             }
             else
             {
@@ -768,6 +770,7 @@ namespace BradeLia
                 btnNextStageNormal.Enabled = true;
                 button1.Enabled = true;
                 button2.Enabled = true;
+                button4.Enabled = true;
                 btnCheckpoint.Visible = false;
                 
             }
