@@ -52,6 +52,13 @@ public class NovaHraTests : Pomoc
         Pole<TextBox>(tymy, "tbName").Text = "New Riders";
         Pole<TextBox>(tymy, "tbShortcut").Text = "NEW";
         Klik(Pole<Button>(tymy, "btnCreateAndLoadNewTeam"));
+        Klik(Pole<Button>(tymy, "btnSlotB"));
+        Pole<TextBox>(tymy, "tbName").Text = "Gone Riders";
+        Pole<TextBox>(tymy, "tbShortcut").Text = "GON";
+        Klik(Pole<Button>(tymy, "btnCreateAndLoadNewTeam"));
+        Klik(Pole<Button>(tymy, "btnSlotB"));
+        Klik(Pole<Button>(tymy, "btnEmptySlot"));
+        Assert.Equal("Slot 4-6", Pole<Button>(tymy, "btnSlotB").Text);
         Klik(Pole<Button>(tymy, "btnSlotC"));
         Modalne(() => Klik(Pole<Button>(tymy, "btnLoadAnExisting")),
             dialog => Klik(Pole<Panel>(dialog, "pnlTeams").Controls.Cast<Control>().Single(b => b.Text == "(OLD) Old Riders")));

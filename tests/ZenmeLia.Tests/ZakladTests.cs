@@ -37,6 +37,34 @@ public class ZakladTests : Pomoc
     }
 
     [Fact]
+    public void HelpOpensFromTheMenuAndBackClosesIt()
+    {
+        frmHlavni f = new frmHlavni();
+        f.Show();
+        Klik(Pole<Button>(f, "btnEnglish"));
+
+        Klik(Pole<Button>(f, "btnHelp"));
+
+        frmHelp napoveda = Otevreny<frmHelp>();
+        Assert.Equal("ZenmeLia - Help", napoveda.Text);
+        Assert.Equal("The game to create and play races at mountain stages", Pole<Label>(napoveda, "lblFullDesc").Text);
+        Klik(Pole<Button>(napoveda, "btnBack"));
+        Assert.True(napoveda.IsDisposed);
+    }
+
+    [Fact]
+    public void ExitClosesTheProgram()
+    {
+        frmHlavni f = new frmHlavni();
+        f.Show();
+        Klik(Pole<Button>(f, "btnEnglish"));
+
+        Klik(Pole<Button>(f, "btnExit"));
+
+        Assert.True(f.IsDisposed);
+    }
+
+    [Fact]
     public void AGameIsSavedAndReadBack()
     {
         Game hra = new Game(0, GameType.TimeTrial, "Giro", new DateTime(2026, 5, 9, 14, 30, 0), true);
