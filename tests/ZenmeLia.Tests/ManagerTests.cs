@@ -233,6 +233,11 @@ public class ManagerTests : Pomoc
         Pole<NumericUpDown>(hotova, "jumpToStageIndex").Value = 2;
         Assert.Equal("It is not possible skip to a STAGE", Zprava(() => Klik(Pole<Button>(hotova, "button3"))));
         Assert.Same(hotova, Otevreny<frmManagerMain>());
+
+        Klik(Statistiky(druha).Single(c => c.CyclistO.FirstName == "Ada").Controls.Mplus);
+        Klik(Pole<Button>(druha, "btnFinishTime"));
+        Assert.Equal(new object[] { 30600, 30000, 30000, 30000, 30000, 30000 },
+            Radky("SELECT cs.time FROM CyclistStatistics cs, GameStage gs WHERE cs.GameStageID = gs.ID AND gs.Place = 1 ORDER BY cs.CyclistID").Select(r => r[0]));
     }
 
     [Fact]

@@ -22,11 +22,14 @@ public abstract class Pomoc : IDisposable
 {
     const BindingFlags Vse = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
 
+    string databaze;
+
     protected Pomoc()
     {
         Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
         Thread.CurrentThread.CurrentUICulture = CultureInfo.GetCultureInfo("en");
-        Config.ConnectionString = "Data Source=" + Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".sdf");
+        databaze = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".sdf");
+        Config.ConnectionString = "Data Source=" + databaze;
         SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString);
         conn.Open();
         new SqlCeCommand(File.ReadAllText("ManagerData.sql"), conn).ExecuteNonQuery();
@@ -37,6 +40,7 @@ public abstract class Pomoc : IDisposable
     {
         foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             f.Close();
+        File.Delete(databaze);
     }
 
     protected static T Pole<T>(object o, string jmeno)
