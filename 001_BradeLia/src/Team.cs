@@ -185,6 +185,22 @@ namespace BradeLia
     }
     #endregion
 
+    public static List<Team> VratTymy()
+    {
+      SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString);
+      SqlCeCommand comm = new SqlCeCommand("SELECT * FROM Teams", conn);
+
+      conn.Open();
+
+      IDataReader ctenar = comm.ExecuteReader();
+
+      List<Team> pTeams = PrevedCtenareNaKolekciTym(ctenar);
+
+      conn.Close();
+
+      return pTeams;
+    }
+
     public static List<Team> VratTymyHry(int p)
     {
       SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString);

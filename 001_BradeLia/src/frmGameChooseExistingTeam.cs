@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
-using System.Data.SqlServerCe;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -33,22 +31,11 @@ namespace BradeLia
             Location = new Point((Screen.PrimaryScreen.WorkingArea.Width - this.Width) / 2, (Screen.PrimaryScreen.WorkingArea.Height - this.Height) / 2);
             this.Text = "ZenmeLia - " + Lang.LoadExistingTeam;
             lblLoadExistingTeam.Text = Lang.LoadExistingTeam;
-            try
+            List<Team> tymy = Team.VratTymy();
+            if (tymy != null)
             {
-                SqlCeConnection dbConn = new SqlCeConnection(Config.ConnectionString);
-                SqlCeCommand sqlcom = new SqlCeCommand("SELECT * FROM Teams", dbConn);
-                dbConn.Open();
-                IDataReader dtr = sqlcom.ExecuteReader();
-                List<Team> tymy = new List<Team>();
-                while (dtr.Read())
-                {
-                    tymy.Add(new Team((int)dtr["ID"], (string)dtr["Name"], (string)dtr["Shortcut"]));
-                }
-                dbConn.Close();
                 tymy.Sort(new RadicTymu());
-
-                int i = 0;
-                foreach (Team t in tymy)
+                for (int i = 0; i < tymy.Count; i++)
                 {
                     Button btn = new Button();
                     btn.BackColor = Color.FromArgb(237, 160, 52);
@@ -58,16 +45,11 @@ namespace BradeLia
                     btn.Size = new Size(464, 67);
                     btn.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
                     btn.Location = new Point(5, i * 67 + 0);
-                    btn.Tag = t.ID;
-                    btn.Text = t.FullName;
+                    btn.Tag = tymy[i].ID;
+                    btn.Text = tymy[i].FullName;
                     btn.Click += btnTeam_Click;
                     pnlTeams.Controls.Add(btn);
-                    i++;
                 }
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message);
             }
         }
 
