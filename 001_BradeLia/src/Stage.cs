@@ -201,7 +201,7 @@ namespace BradeLia
         {
             SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString);
 
-            SqlCeCommand comm = new SqlCeCommand("INSERT INTO GameStage( StageID, GameID, Order, Finished) VALUES ( @StageID, @GameID, @Order, @Finished, @Generated )", conn);
+            SqlCeCommand comm = new SqlCeCommand("INSERT INTO GameStage( StageID, GameID, Place, Finished, Generated ) VALUES ( @StageID, @GameID, @Order, @Finished, @Generated )", conn);
             comm.Parameters.Add("@StageID", st.ID);
             comm.Parameters.Add("@GameID", game.ID);
             comm.Parameters.Add("@Order", i);

@@ -105,10 +105,10 @@ namespace BradeLia
       comm = new SqlCeCommand("SELECT @@IDENTITY AS [IDENTITY]", conn);
       // The SQL Server Compact Edition data provider doesn't support multiple
       // result sets, so pick up each result separately.
-      tym.ID = Convert.ToInt32(comm.ExecuteScalar());
+      int id = Convert.ToInt32(comm.ExecuteScalar());
 
       conn.Close();
-      return tym.ID;
+      return id;
     }
 
     #region static

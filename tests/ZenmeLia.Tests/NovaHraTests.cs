@@ -89,10 +89,22 @@ public class NovaHraTests : Pomoc
         Assert.Equal((int)typ, hra[1]);
         Assert.Equal(bonif, hra[2]);
         Assert.Equal(new object[] { "NEW", 0, "OLD", 2 }, Radky("SELECT t.Shortcut, gt.Place FROM GameTeam gt, Teams t WHERE gt.TeamID = t.ID AND gt.GameID = " + hra[0] + " ORDER BY gt.Place").SelectMany(r => r));
+        Assert.Equal(Radky("SELECT TeamID FROM GameTeam ORDER BY Place").Select(r => r[0]), Pole<Game>(cyklisti, "game").Teams.Where(t => t != null).Select(t => (object)t.ID));
         Assert.Equal(new object[] { "Ann", 7, "Ben", 8, "Cid", 9, "Rider0", 21, "Rider1", 22, "Rider2", 23 },
             Radky("SELECT c.FirstName, gc.Number FROM GameCyclist gc, Cyclists c WHERE gc.CyclistID = c.ID AND gc.GameID = " + hra[0] + " ORDER BY gc.Number").SelectMany(r => r));
         Assert.Equal(7, Radky("SELECT CountryID FROM Cyclists WHERE FirstName = 'Rider1' AND U25 = 1").Single()[0]);
         Assert.Equal(etapy, Radky("SELECT s.Name FROM GameStage gs, Stages s WHERE gs.StageID = s.ID AND gs.GameID = " + hra[0] + " ORDER BY gs.Place").Select(r => r[0]));
+    }
+
+    [Fact]
+    public void AStageOfAGameIsStoredInItsPlace()
+    {
+        Game hra = new Game(0, GameType.Tour, "Race", System.DateTime.Now, false);
+        Game.VlozHru(hra);
+
+        GameStage etapa = GameStage.VratGameStage(Stage.VlozEtapuHry(Stage.VratEtapu(3), hra, 1, true, false));
+
+        Assert.Equal(new object[] { 3, hra.ID, 1, true, false }, new object[] { etapa.StageID, etapa.GameID, etapa.Order, etapa.Finished, etapa.Generated });
     }
 
     [Fact]
