@@ -195,19 +195,20 @@ namespace BradeLia
 
         public static List<Country> VratZeme()
         {
-            SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString);
+            using (SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString))
+            {
+                SqlCeCommand comm = new SqlCeCommand(
+                "SELECT * FROM Countries ORDER BY ID", conn);
 
-            SqlCeCommand comm = new SqlCeCommand(
-            "SELECT * FROM Countries ORDER BY ID", conn);
+                conn.Open();
+                System.Data.IDataReader ctenar = comm.ExecuteReader();
 
-            conn.Open();
-            System.Data.IDataReader ctenar = comm.ExecuteReader();
+                List<Country> l = PrevedCtenareNaKolekciCountry(ctenar);
 
-            List<Country> l = PrevedCtenareNaKolekciCountry(ctenar);
+                conn.Close();
 
-            conn.Close();
-
-            return l;
+                return l;
+            }
 
         }
 

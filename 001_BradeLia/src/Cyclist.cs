@@ -110,20 +110,22 @@ namespace BradeLia
         {
             try
             {
-                SqlCeConnection con = new SqlCeConnection(Config.ConnectionString);
-                SqlCeCommand com = new SqlCeCommand("SELECT * FROM Cyclists WHERE TeamID = @TeamID", con);
-                // The team ID is passed as a typed Int parameter instead of being spliced into the
-                // query text.
-                com.Parameters.Add("@TeamID", SqlDbType.Int).Value = TymID;
+                using (SqlCeConnection con = new SqlCeConnection(Config.ConnectionString))
+                {
+                    SqlCeCommand com = new SqlCeCommand("SELECT * FROM Cyclists WHERE TeamID = @TeamID", con);
+                    // The team ID is passed as a typed Int parameter instead of being spliced into the
+                    // query text.
+                    com.Parameters.Add("@TeamID", SqlDbType.Int).Value = TymID;
 
-                con.Open();
-                IDataReader reader = com.ExecuteReader();
-                // The rows are converted while the connection is still open, because the reader
-                // cannot be read after Close.
-                List<Cyclist> vrat = PrevedCtenareNaKolekciCyklistu(reader);
-                con.Close();
+                    con.Open();
+                    IDataReader reader = com.ExecuteReader();
+                    // The rows are converted while the connection is still open, because the reader
+                    // cannot be read after Close.
+                    List<Cyclist> vrat = PrevedCtenareNaKolekciCyklistu(reader);
+                    con.Close();
 
-                return vrat;
+                    return vrat;
+                }
             }
             catch (Exception e)
             {
@@ -179,36 +181,37 @@ namespace BradeLia
         public int Vloz()
         {
             // Vytvoření spojení na CE databázi
-            SqlCeConnection myConnection = new SqlCeConnection(Config.ConnectionString);
+            using (SqlCeConnection myConnection = new SqlCeConnection(Config.ConnectionString))
+            {
+                // Vytvoření Commandu pro INSERT 
+                SqlCeCommand cmd = new SqlCeCommand("INSERT INTO Cyclists (" +
+                                                    "FirstName, Surname, CountryID, U25, TeamID) " +
+                                                    "VALUES " +
+                                                    "( @FirstName, @Surname, @CountryID, @U25, @TeamID )", myConnection);
 
-            // Vytvoření Commandu pro INSERT 
-            SqlCeCommand cmd = new SqlCeCommand("INSERT INTO Cyclists (" +
-                                                "FirstName, Surname, CountryID, U25, TeamID) " +
-                                                "VALUES " +
-                                                "( @FirstName, @Surname, @CountryID, @U25, @TeamID )", myConnection);
+                // Naplnění parametru command
+                cmd.Parameters.Add("@FirstName", this.FirstName);
+                cmd.Parameters.Add("@Surname", this.Surname);
+                cmd.Parameters.Add("@CountryID", this.CountryID);
+                cmd.Parameters.Add("@TeamID", this.TeamID);
+                cmd.Parameters.Add("@U25", this.U25);
 
-            // Naplnění parametru command
-            cmd.Parameters.Add("@FirstName", this.FirstName);
-            cmd.Parameters.Add("@Surname", this.Surname);
-            cmd.Parameters.Add("@CountryID", this.CountryID);
-            cmd.Parameters.Add("@TeamID", this.TeamID);
-            cmd.Parameters.Add("@U25", this.U25);
+                // Provedeni Cmd
+                myConnection.Open();
+                // Inserts the row, and the database assigns its identity key.
+                cmd.ExecuteNonQuery();
 
-            // Provedeni Cmd
-            myConnection.Open();
-            // Inserts the row, and the database assigns its identity key.
-            cmd.ExecuteNonQuery();
+                // Ziskani ID
+                cmd = new SqlCeCommand("SELECT @@IDENTITY AS [IDENTITY]", myConnection);
+                // @@IDENTITY gives the last identity generated on this connection, so it must run
+                // before Close. Convert.ToInt32 accepts the numeric type that ExecuteScalar returns.
+                // The new key is also stored in ID, which updates this object.
+                this.ID = Convert.ToInt32(cmd.ExecuteScalar());
+                myConnection.Close();
 
-            // Ziskani ID
-            cmd = new SqlCeCommand("SELECT @@IDENTITY AS [IDENTITY]", myConnection);
-            // @@IDENTITY gives the last identity generated on this connection, so it must run
-            // before Close. Convert.ToInt32 accepts the numeric type that ExecuteScalar returns.
-            // The new key is also stored in ID, which updates this object.
-            this.ID = Convert.ToInt32(cmd.ExecuteScalar());
-            myConnection.Close();
-
-            // Navrat ID
-            return this.ID;  
+                // Navrat ID
+                return this.ID;  
+            }
         }
 
         /// <summary>
@@ -222,35 +225,36 @@ namespace BradeLia
         public static int VlozCyklistuHry(Cyclist cy, Game game, int celkovyCas, int cislo)
         {
             // Vytvoření spojení na CE databázi
-            SqlCeConnection myConnection = new SqlCeConnection(Config.ConnectionString);
+            using (SqlCeConnection myConnection = new SqlCeConnection(Config.ConnectionString))
+            {
+                // Vytvoření Commandu pro INSERT 
+                SqlCeCommand cmd = new SqlCeCommand("INSERT INTO GameCyclist (" +
+                                                    "GameID, TeamID, CyclistID, TotalTime, Number) " +
+                                                    "VALUES " +
+                                                    "( @GameID, @TeamID, @CyclistID, @TotalTime, @Number )", myConnection);
 
-            // Vytvoření Commandu pro INSERT 
-            SqlCeCommand cmd = new SqlCeCommand("INSERT INTO GameCyclist (" +
-                                                "GameID, TeamID, CyclistID, TotalTime, Number) " +
-                                                "VALUES " +
-                                                "( @GameID, @TeamID, @CyclistID, @TotalTime, @Number )", myConnection);
+                // Naplnění parametru command
+                cmd.Parameters.Add("@GameID", game.ID);
+                // The cyclist's TeamID and ID are copied into the link row, so cy should already carry
+                // its database ID, either set by Vloz or loaded from the table.
+                cmd.Parameters.Add("@TeamID", cy.TeamID);
+                cmd.Parameters.Add("@CyclistID", cy.ID);
+                cmd.Parameters.Add("@TotalTime", celkovyCas);
+                cmd.Parameters.Add("@Number", cislo);
 
-            // Naplnění parametru command
-            cmd.Parameters.Add("@GameID", game.ID);
-            // The cyclist's TeamID and ID are copied into the link row, so cy should already carry
-            // its database ID, either set by Vloz or loaded from the table.
-            cmd.Parameters.Add("@TeamID", cy.TeamID);
-            cmd.Parameters.Add("@CyclistID", cy.ID);
-            cmd.Parameters.Add("@TotalTime", celkovyCas);
-            cmd.Parameters.Add("@Number", cislo);
+                // Provedeni Cmd
+                myConnection.Open();
+                cmd.ExecuteNonQuery();
 
-            // Provedeni Cmd
-            myConnection.Open();
-            cmd.ExecuteNonQuery();
+                // Ziskani ID
+                cmd = new SqlCeCommand("SELECT @@IDENTITY AS [IDENTITY]", myConnection);
+                // This is the key of the new GameCyclist row, not the cyclist's ID.
+                int id = Convert.ToInt32(cmd.ExecuteScalar());
+                myConnection.Close();
 
-            // Ziskani ID
-            cmd = new SqlCeCommand("SELECT @@IDENTITY AS [IDENTITY]", myConnection);
-            // This is the key of the new GameCyclist row, not the cyclist's ID.
-            int id = Convert.ToInt32(cmd.ExecuteScalar());
-            myConnection.Close();
-
-            // Navrat ID
-            return id;  
+                // Navrat ID
+                return id;  
+            }
         }
 
         /// <summary>
@@ -262,25 +266,27 @@ namespace BradeLia
         {
             try
             {
-                SqlCeConnection con = new SqlCeConnection(Config.ConnectionString);
-                SqlCeCommand com = new SqlCeCommand("SELECT * FROM Cyclists WHERE ID = @ID", con);
-                com.Parameters.Add("@ID", SqlDbType.Int).Value = id;
-
-                con.Open();
-                IDataReader reader = com.ExecuteReader();
-
-                // Only the first matching row is used. If there is no row, the connection is
-                // closed and null is returned.
-                if (reader.Read())
+                using (SqlCeConnection con = new SqlCeConnection(Config.ConnectionString))
                 {
-                    Cyclist vrat = PrevedCtenareNaCyklistu(reader);
+                    SqlCeCommand com = new SqlCeCommand("SELECT * FROM Cyclists WHERE ID = @ID", con);
+                    com.Parameters.Add("@ID", SqlDbType.Int).Value = id;
+
+                    con.Open();
+                    IDataReader reader = com.ExecuteReader();
+
+                    // Only the first matching row is used. If there is no row, the connection is
+                    // closed and null is returned.
+                    if (reader.Read())
+                    {
+                        Cyclist vrat = PrevedCtenareNaCyklistu(reader);
+                        con.Close();
+                        return vrat;
+                    }
+
                     con.Close();
-                    return vrat;
+
+                    return null;
                 }
-
-                con.Close();
-
-                return null;
             }
             catch (Exception e)
             {
@@ -299,9 +305,9 @@ namespace BradeLia
                 if (_zeme == null)
                 {
                     int i = 0;
-                    // Scans Country.All for the entry whose ID equals CountryID. The loop stops
-                    // only on a match, so CountryID must be present in that list.
-                    while (true)
+                    // Scans Country.All for the entry whose ID equals CountryID; a CountryID that
+                    // is not in that list gives null.
+                    while (i < Country.All.Count)
                     {
                         // Pokud se data shodují - objekt nalezen
                         if (Country.All[i].ID == this.CountryID)
@@ -309,7 +315,8 @@ namespace BradeLia
                         i++;
                     }
                     // Caching the found Country means later reads skip the search.
-                    _zeme = Country.All[i];
+                    if (i < Country.All.Count)
+                        _zeme = Country.All[i];
                 }
                     
                 return _zeme;

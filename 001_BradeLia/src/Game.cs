@@ -93,64 +93,70 @@ namespace BradeLia
 
     public static Game VratGame(int id)
     {
-      SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString);
-      SqlCeCommand comm = new SqlCeCommand("SELECT * FROM Games WHERE ID = @ID", conn);
-      comm.Parameters.Add("@ID", id);
-      
-      conn.Open();
-
-      IDataReader ctenar = comm.ExecuteReader();
-
-      if (ctenar.Read())
+      using (SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString))
       {
-        Game pGame = PrevedCtenareNaGame(ctenar);
+        SqlCeCommand comm = new SqlCeCommand("SELECT * FROM Games WHERE ID = @ID", conn);
+        comm.Parameters.Add("@ID", id);
+      
+        conn.Open();
 
+        IDataReader ctenar = comm.ExecuteReader();
+
+        if (ctenar.Read())
+        {
+          Game pGame = PrevedCtenareNaGame(ctenar);
+
+          conn.Close();
+
+          return pGame;
+        }
         conn.Close();
 
-        return pGame;
+        return null;
       }
-      conn.Close();
-
-      return null;
     }
 
     public static void SmazHru(int id)
     {
-      SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString);
-      SqlCeCommand comm = new SqlCeCommand("DELETE FROM Games WHERE ID = @ID", conn);
-      comm.Parameters.Add("@ID", id);
+      using (SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString))
+      {
+        SqlCeCommand comm = new SqlCeCommand("DELETE FROM Games WHERE ID = @ID", conn);
+        comm.Parameters.Add("@ID", id);
 
-      conn.Open();
+        conn.Open();
 
-      comm.ExecuteNonQuery();
+        comm.ExecuteNonQuery();
 
-      conn.Close();
+        conn.Close();
+      }
     }
 
     public static int VlozHru(Game game)
     {
-      SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString);
-      SqlCeCommand comm = new SqlCeCommand("INSERT INTO Games ( Name, Date, Type, Bonif ) VALUES ( @Name, @Date, @Type, @Bonif )", conn
-        );
+      using (SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString))
+      {
+        SqlCeCommand comm = new SqlCeCommand("INSERT INTO Games ( Name, Date, Type, Bonif ) VALUES ( @Name, @Date, @Type, @Bonif )", conn
+          );
               
-      comm.Parameters.Add("@Name", game.Name);
-      comm.Parameters.Add("@Date", game.Date);
-      comm.Parameters.Add("@Type", (int)game.Type);
-      comm.Parameters.Add("@Bonif", game.Bonif);
+        comm.Parameters.Add("@Name", game.Name);
+        comm.Parameters.Add("@Date", game.Date);
+        comm.Parameters.Add("@Type", (int)game.Type);
+        comm.Parameters.Add("@Bonif", game.Bonif);
 
-      conn.Open();
-      comm.ExecuteNonQuery();
+        conn.Open();
+        comm.ExecuteNonQuery();
 
-      // Select the ID of the newly inserted row, which is stored in the
-      // identity column.
-      comm = new SqlCeCommand("SELECT @@IDENTITY AS [IDENTITY]", conn);
-      // The SQL Server Compact Edition data provider doesn't support multiple
-      // result sets, so pick up each result separately.
-      game.ID = Convert.ToInt32(comm.ExecuteScalar());
+        // Select the ID of the newly inserted row, which is stored in the
+        // identity column.
+        comm = new SqlCeCommand("SELECT @@IDENTITY AS [IDENTITY]", conn);
+        // The SQL Server Compact Edition data provider doesn't support multiple
+        // result sets, so pick up each result separately.
+        game.ID = Convert.ToInt32(comm.ExecuteScalar());
 
-      conn.Close();
+        conn.Close();
 
-      return game.ID;
+        return game.ID;
+      }
     }
     #endregion
   }

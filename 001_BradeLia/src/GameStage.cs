@@ -63,72 +63,82 @@ namespace BradeLia
 
         public static List<GameStage> VratGameStageHry(int id)
         {
-            SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString);
-            SqlCeCommand comm = new SqlCeCommand("SELECT * FROM GameStage WHERE GameID = @GameID ORDER BY Place ASC", conn);
-            comm.Parameters.Add("@GameID", id);
-            conn.Open();
-            IDataReader ctenar = comm.ExecuteReader();
-            List<GameStage> lcG= PrevedCtenareNaKolekciGameStage(ctenar);
-            conn.Close();
-            return lcG;
+            using (SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString))
+            {
+                SqlCeCommand comm = new SqlCeCommand("SELECT * FROM GameStage WHERE GameID = @GameID ORDER BY Place ASC", conn);
+                comm.Parameters.Add("@GameID", id);
+                conn.Open();
+                IDataReader ctenar = comm.ExecuteReader();
+                List<GameStage> lcG= PrevedCtenareNaKolekciGameStage(ctenar);
+                conn.Close();
+                return lcG;
+            }
         }
 
         public static GameStage VratGameStage(int parID)
         {
-            SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString);
-            SqlCeCommand comm = new SqlCeCommand("SELECT * FROM GameStage WHERE ID = @ID", conn);
-            comm.Parameters.Add("@ID", parID);
-            conn.Open();
-            IDataReader ctenar = comm.ExecuteReader();
-            if (ctenar.Read())
+            using (SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString))
             {
-                GameStage g = PrevedCtenareNaGameStage(ctenar);
-                conn.Close();
-                return g;
+                SqlCeCommand comm = new SqlCeCommand("SELECT * FROM GameStage WHERE ID = @ID", conn);
+                comm.Parameters.Add("@ID", parID);
+                conn.Open();
+                IDataReader ctenar = comm.ExecuteReader();
+                if (ctenar.Read())
+                {
+                    GameStage g = PrevedCtenareNaGameStage(ctenar);
+                    conn.Close();
+                    return g;
+                }
+                else { conn.Close(); return null; }
             }
-            else { conn.Close(); return null; }
         }
 
         public int VlozGameStage()
         {
-            SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString);
-            SqlCeCommand comm = new SqlCeCommand("INSERT INTO GameStage ( StageID, GameID, Finished, Generated, Place )" + " VALUES (@StageID, @GameID, @Finished, @Generated, @Place)", conn);
-                      comm.Parameters.Add("@StageID", this.StageID);
-                        comm.Parameters.Add("@GameID", this.GameID);
-                        comm.Parameters.Add("@Finished", this.Finished);
-                        comm.Parameters.Add("@Generated", this.Generated);
-                        comm.Parameters.Add("@Place", this.Order);
-                        conn.Open();
-                        comm.ExecuteNonQuery();
-                        comm = new SqlCeCommand("SELECT @@IDENTITY AS [IDENTITY]", conn);
-                        this.ID = System.Convert.ToInt32(comm.ExecuteScalar());
-                        conn.Close();
-                        return this.ID;
+            using (SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString))
+            {
+                SqlCeCommand comm = new SqlCeCommand("INSERT INTO GameStage ( StageID, GameID, Finished, Generated, Place )" + " VALUES (@StageID, @GameID, @Finished, @Generated, @Place)", conn);
+                          comm.Parameters.Add("@StageID", this.StageID);
+                            comm.Parameters.Add("@GameID", this.GameID);
+                            comm.Parameters.Add("@Finished", this.Finished);
+                            comm.Parameters.Add("@Generated", this.Generated);
+                            comm.Parameters.Add("@Place", this.Order);
+                            conn.Open();
+                            comm.ExecuteNonQuery();
+                            comm = new SqlCeCommand("SELECT @@IDENTITY AS [IDENTITY]", conn);
+                            this.ID = System.Convert.ToInt32(comm.ExecuteScalar());
+                            conn.Close();
+                            return this.ID;
+            }
         }
 
         public void SetGenerated()
         {
             this.Generated = true;
-            SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString);
-            SqlCeCommand comm = new SqlCeCommand("UPDATE GameStage SET Generated = 1 WHERE ID = @ID", conn);
-            comm.Parameters.Add("@ID", this.ID);
+            using (SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString))
+            {
+                SqlCeCommand comm = new SqlCeCommand("UPDATE GameStage SET Generated = 1 WHERE ID = @ID", conn);
+                comm.Parameters.Add("@ID", this.ID);
 
-            conn.Open();
+                conn.Open();
 
-            comm.ExecuteNonQuery();
-            conn.Close();
+                comm.ExecuteNonQuery();
+                conn.Close();
+            }
         }
         public void SetFinished()
         {
             this.Finished = true;
-            SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString);
-            SqlCeCommand comm = new SqlCeCommand("UPDATE GameStage SET Finished = 1 WHERE ID = @ID", conn);
-            comm.Parameters.Add("@ID", this.ID);
+            using (SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString))
+            {
+                SqlCeCommand comm = new SqlCeCommand("UPDATE GameStage SET Finished = 1 WHERE ID = @ID", conn);
+                comm.Parameters.Add("@ID", this.ID);
 
-            conn.Open();
+                conn.Open();
 
-            comm.ExecuteNonQuery();
-            conn.Close();
+                comm.ExecuteNonQuery();
+                conn.Close();
+            }
         }
     }
 }

@@ -96,19 +96,20 @@ namespace BradeLia
         /// </summary>
         public static List<Stage> VratEtapy()
         {
-            SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString);
+            using (SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString))
+            {
+                SqlCeCommand comm = new SqlCeCommand(
+                "SELECT * FROM Stages WHERE Visible = 1 ORDER BY ID", conn);
 
-            SqlCeCommand comm = new SqlCeCommand(
-            "SELECT * FROM Stages WHERE Visible = 1 ORDER BY ID", conn);
+                conn.Open();
+                System.Data.IDataReader ctenar = comm.ExecuteReader();
 
-            conn.Open();
-            System.Data.IDataReader ctenar = comm.ExecuteReader();
+                List<Stage> l = PrevedCtenareNaKolekciEtap(ctenar);
 
-            List<Stage> l = PrevedCtenareNaKolekciEtap(ctenar);
+                conn.Close();
 
-            conn.Close();
-
-            return l;
+                return l;
+            }
 
         }
 
@@ -117,18 +118,19 @@ namespace BradeLia
         /// </summary>
         public static List<Stage> VratCasovky()
         {
-            SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString);
+            using (SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString))
+            {
+                SqlCeCommand comm = new SqlCeCommand("SELECT * FROM Stages WHERE ( TimeTrial = 1 ) and ( Visible = 1 ) ORDER BY ID", conn);
 
-            SqlCeCommand comm = new SqlCeCommand("SELECT * FROM Stages WHERE ( TimeTrial = 1 ) and ( Visible = 1 ) ORDER BY ID", conn);
+                conn.Open();
+                System.Data.IDataReader ctenar = comm.ExecuteReader();
 
-            conn.Open();
-            System.Data.IDataReader ctenar = comm.ExecuteReader();
+                List<Stage> l = PrevedCtenareNaKolekciEtap(ctenar);
 
-            List<Stage> l = PrevedCtenareNaKolekciEtap(ctenar);
+                conn.Close();
 
-            conn.Close();
-
-            return l;
+                return l;
+            }
         }
 
         /// <summary>
@@ -137,23 +139,24 @@ namespace BradeLia
         /// <param name="StageID">ID etapy</param>
         public static Stage VratEtapu(int StageID)
         {
-            SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString);
+            using (SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString))
+            {
+                SqlCeCommand comm = new SqlCeCommand("SELECT * FROM Stages WHERE ID = @ID", conn);
+                comm.Parameters.Add("@ID", StageID);
 
-            SqlCeCommand comm = new SqlCeCommand("SELECT * FROM Stages WHERE ID = @ID", conn);
-            comm.Parameters.Add("@ID", StageID);
+                conn.Open();
+                System.Data.IDataReader ctenar = comm.ExecuteReader();
 
-            conn.Open();
-            System.Data.IDataReader ctenar = comm.ExecuteReader();
+                if (ctenar.Read()) {
+                    Stage sup = PrevedCtenareNaEtapu(ctenar);
 
-            if (ctenar.Read()) {
-                Stage sup = PrevedCtenareNaEtapu(ctenar);
-
-                conn.Close();
+                    conn.Close();
                 
-                return sup;
+                    return sup;
+                }
+                conn.Close();
+                return null;
             }
-            conn.Close();
-            return null;
         }
         
         /// <summary>
@@ -162,35 +165,37 @@ namespace BradeLia
         /// <returns>id vlozene etapy</returns>
         public int VlozEtapu()
         {
-            SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString);
+            using (SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString))
+            {
+                SqlCeCommand comm = new SqlCeCommand("INSERT INTO Stages( Name, TimeTrial, Visible ) VALUES ( @Name, @TT, 1 )", conn);
+                comm.Parameters.Add("@Name", this.Name);
+                comm.Parameters.Add("@TT", this.TimeTrial);
 
-            SqlCeCommand comm = new SqlCeCommand("INSERT INTO Stages( Name, TimeTrial, Visible ) VALUES ( @Name, @TT, 1 )", conn);
-            comm.Parameters.Add("@Name", this.Name);
-            comm.Parameters.Add("@TT", this.TimeTrial);
+                conn.Open();
 
-            conn.Open();
+                comm.ExecuteNonQuery();
+                comm = new SqlCeCommand("SELECT @@IDENTITY AS [IDENTITY]", conn);
+                int ID = Convert.ToInt32(comm.ExecuteScalar());
 
-            comm.ExecuteNonQuery();
-            comm = new SqlCeCommand("SELECT @@IDENTITY AS [IDENTITY]", conn);
-            int ID = Convert.ToInt32(comm.ExecuteScalar());
+                conn.Close();
 
-            conn.Close();
-
-            return ID;
+                return ID;
+            }
         }
 
         public void Invisible()
         {
-            SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString);
+            using (SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString))
+            {
+                SqlCeCommand comm = new SqlCeCommand("UPDATE Stages SET Visible = 0 WHERE ID = @ID", conn);
+                comm.Parameters.Add("@ID", this.ID);
 
-            SqlCeCommand comm = new SqlCeCommand("UPDATE Stages SET Visible = 0 WHERE ID = @ID", conn);
-            comm.Parameters.Add("@ID", this.ID);
+                conn.Open();
 
-            conn.Open();
+                comm.ExecuteNonQuery();
 
-            comm.ExecuteNonQuery();
-
-            conn.Close();
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -199,24 +204,25 @@ namespace BradeLia
         /// <returns>id vlozene etapy</returns>
         public static int VlozEtapuHry(Stage st, Game game, int i, bool p, bool g )
         {
-            SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString);
+            using (SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString))
+            {
+                SqlCeCommand comm = new SqlCeCommand("INSERT INTO GameStage( StageID, GameID, Place, Finished, Generated ) VALUES ( @StageID, @GameID, @Order, @Finished, @Generated )", conn);
+                comm.Parameters.Add("@StageID", st.ID);
+                comm.Parameters.Add("@GameID", game.ID);
+                comm.Parameters.Add("@Order", i);
+                comm.Parameters.Add("@Finished", p);
+                comm.Parameters.Add("@Generated", g);
 
-            SqlCeCommand comm = new SqlCeCommand("INSERT INTO GameStage( StageID, GameID, Place, Finished, Generated ) VALUES ( @StageID, @GameID, @Order, @Finished, @Generated )", conn);
-            comm.Parameters.Add("@StageID", st.ID);
-            comm.Parameters.Add("@GameID", game.ID);
-            comm.Parameters.Add("@Order", i);
-            comm.Parameters.Add("@Finished", p);
-            comm.Parameters.Add("@Generated", g);
+                conn.Open();
 
-            conn.Open();
+                comm.ExecuteNonQuery();
+                comm = new SqlCeCommand("SELECT @@IDENTITY AS [IDENTITY]", conn);
+                int ID = Convert.ToInt32(comm.ExecuteScalar());
 
-            comm.ExecuteNonQuery();
-            comm = new SqlCeCommand("SELECT @@IDENTITY AS [IDENTITY]", conn);
-            int ID = Convert.ToInt32(comm.ExecuteScalar());
+                conn.Close();
 
-            conn.Close();
-
-            return ID;
+                return ID;
+            }
         }
     }
 }

@@ -90,25 +90,27 @@ namespace BradeLia
 
     public static int VlozTymHry(Team tym, Game hra, int order)
     {
-      SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString);
-      SqlCeCommand comm = new SqlCeCommand("INSERT INTO GameTeam ( GameID, TeamID, Place ) VALUES (@GameID,@TeamID,@Place)", conn);
+      using (SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString))
+      {
+        SqlCeCommand comm = new SqlCeCommand("INSERT INTO GameTeam ( GameID, TeamID, Place ) VALUES (@GameID,@TeamID,@Place)", conn);
 
-      comm.Parameters.Add("@GameID", hra.ID);
-      comm.Parameters.Add("@TeamID", tym.ID);
-      comm.Parameters.Add("@Place", order);
+        comm.Parameters.Add("@GameID", hra.ID);
+        comm.Parameters.Add("@TeamID", tym.ID);
+        comm.Parameters.Add("@Place", order);
 
-      conn.Open();
-      int res = comm.ExecuteNonQuery();
+        conn.Open();
+        int res = comm.ExecuteNonQuery();
 
-      // Select the ID of the newly inserted row, which is stored in the
-      // identity column.
-      comm = new SqlCeCommand("SELECT @@IDENTITY AS [IDENTITY]", conn);
-      // The SQL Server Compact Edition data provider doesn't support multiple
-      // result sets, so pick up each result separately.
-      int id = Convert.ToInt32(comm.ExecuteScalar());
+        // Select the ID of the newly inserted row, which is stored in the
+        // identity column.
+        comm = new SqlCeCommand("SELECT @@IDENTITY AS [IDENTITY]", conn);
+        // The SQL Server Compact Edition data provider doesn't support multiple
+        // result sets, so pick up each result separately.
+        int id = Convert.ToInt32(comm.ExecuteScalar());
 
-      conn.Close();
-      return id;
+        conn.Close();
+        return id;
+      }
     }
 
     #region static
@@ -187,35 +189,39 @@ namespace BradeLia
 
     public static List<Team> VratTymy()
     {
-      SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString);
-      SqlCeCommand comm = new SqlCeCommand("SELECT * FROM Teams", conn);
+      using (SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString))
+      {
+        SqlCeCommand comm = new SqlCeCommand("SELECT * FROM Teams", conn);
 
-      conn.Open();
+        conn.Open();
 
-      IDataReader ctenar = comm.ExecuteReader();
+        IDataReader ctenar = comm.ExecuteReader();
 
-      List<Team> pTeams = PrevedCtenareNaKolekciTym(ctenar);
+        List<Team> pTeams = PrevedCtenareNaKolekciTym(ctenar);
 
-      conn.Close();
+        conn.Close();
 
-      return pTeams;
+        return pTeams;
+      }
     }
 
     public static List<Team> VratTymyHry(int p)
     {
-      SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString);
-      SqlCeCommand comm = new SqlCeCommand("SELECT t.*, gt.Place FROM Teams t, GameTeam gt WHERE ( gt.GameID = @GameID ) AND ( gt.TeamID = t.ID ) ORDER BY gt.Place ASC", conn);
-      comm.Parameters.Add("@GameID", p);
+      using (SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString))
+      {
+        SqlCeCommand comm = new SqlCeCommand("SELECT t.*, gt.Place FROM Teams t, GameTeam gt WHERE ( gt.GameID = @GameID ) AND ( gt.TeamID = t.ID ) ORDER BY gt.Place ASC", conn);
+        comm.Parameters.Add("@GameID", p);
 
-      conn.Open();
+        conn.Open();
 
-      IDataReader ctenar = comm.ExecuteReader();
+        IDataReader ctenar = comm.ExecuteReader();
 
-      List<Team> pTeams = PrevedCtenareNaKolekciTymExtend(ctenar);
+        List<Team> pTeams = PrevedCtenareNaKolekciTymExtend(ctenar);
 
-      conn.Close();
+        conn.Close();
 
-      return pTeams;
+        return pTeams;
+      }
     }
   }
 }

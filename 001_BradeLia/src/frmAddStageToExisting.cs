@@ -39,28 +39,30 @@ namespace BradeLia
                 btnNewStage.Text = Lang.Create;
                 lblNewTimeTrial.Text = Lang.TimeTrial;
                 lblNewStage.Text = Lang.StageName;
-                SqlCeConnection dbConn = new SqlCeConnection(Config.ConnectionString);
-                SqlCeCommand sqlcom = new SqlCeCommand("SELECT * FROM Stages WHERE Visible = 1 ORDER BY ID ASC", dbConn);
-                sqlcom.CommandType = CommandType.Text;
-                dbConn.Open();
-                IDataReader dtr = sqlcom.ExecuteReader();
-                int i = 0;
-                while (dtr.Read())
+                using (SqlCeConnection dbConn = new SqlCeConnection(Config.ConnectionString))
                 {
-                    Button btn = new Button();
-                    btn.BackColor = Color.FromArgb(237, 160, 52);
-                    btn.Cursor = Cursors.Hand;
-                    btn.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-                    btn.Font = new System.Drawing.Font("Handel Gothic AT", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-                    btn.Size = new Size(464, 67);
-                    btn.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-                    btn.Location = new Point(5, i * 67 + 0);
-                    btn.Tag = (int)dtr["ID"];
-                    btn.Text = (string)dtr["Name"];
-                    btn.Parent = this;
-                    btn.Click += btnStage_Click;
-                    pnlStages.Controls.Add(btn);
-                    i++;
+                    SqlCeCommand sqlcom = new SqlCeCommand("SELECT * FROM Stages WHERE Visible = 1 ORDER BY ID ASC", dbConn);
+                    sqlcom.CommandType = CommandType.Text;
+                    dbConn.Open();
+                    IDataReader dtr = sqlcom.ExecuteReader();
+                    int i = 0;
+                    while (dtr.Read())
+                    {
+                        Button btn = new Button();
+                        btn.BackColor = Color.FromArgb(237, 160, 52);
+                        btn.Cursor = Cursors.Hand;
+                        btn.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+                        btn.Font = new System.Drawing.Font("Handel Gothic AT", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+                        btn.Size = new Size(464, 67);
+                        btn.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+                        btn.Location = new Point(5, i * 67 + 0);
+                        btn.Tag = (int)dtr["ID"];
+                        btn.Text = (string)dtr["Name"];
+                        btn.Parent = this;
+                        btn.Click += btnStage_Click;
+                        pnlStages.Controls.Add(btn);
+                        i++;
+                    }
                 }
             }
             catch (Exception ex)

@@ -54,9 +54,9 @@ namespace BradeLia
             else
             {
                 PictureBox pb = (PictureBox)sender;
+                selectedFlag.Image = selectedFlag.Tag != null ? ((Country)selectedFlag.Tag).Flag : Properties.Resources.UnknownFlagSm;
                 if (pb != selectedFlag)
                 {
-                    selectedFlag.Image = Properties.Resources.UnknownFlagSm;
                     selectedFlag = pb;
                 }
                 else

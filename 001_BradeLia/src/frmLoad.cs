@@ -47,76 +47,78 @@ namespace BradeLia
             //getting all tours and games
             try
             {
-                SqlCeConnection con = new SqlCeConnection(Config.ConnectionString);
-                // Sorting by Name sets the on-screen order, alphabetical from top to bottom.
-                SqlCeCommand com = new SqlCeCommand("SELECT ID, Name FROM Games ORDER BY Name ASC", con);
-
-                con.Open();
-                System.Data.IDataReader reader = com.ExecuteReader();
-
-                // Clearing first lets this method run again after a delete without leaving buttons
-                // for removed games.
-                pnlGames.Controls.Clear();
-
-                // offsetY counts rows of 67 px, the game button height. For example, the third
-                // game (offsetY 2) sits at y = 144 and its 47 px delete button at y = 154, which
-                // centres it against the game button.
-                int offsetY = 0;
-
-                Button btn;
-                Button btnDelete;
-
-                while (reader.Read())
+                using (SqlCeConnection con = new SqlCeConnection(Config.ConnectionString))
                 {
-                    //create game button + waypoints
-                    btn = new Button();
+                    // Sorting by Name sets the on-screen order, alphabetical from top to bottom.
+                    SqlCeCommand com = new SqlCeCommand("SELECT ID, Name FROM Games ORDER BY Name ASC", con);
 
-                    btn.BackColor = Color.FromArgb(237, 160, 52);
-                    btn.Cursor = Cursors.Hand;
-                    btn.FlatStyle = FlatStyle.Flat;
+                    con.Open();
+                    System.Data.IDataReader reader = com.ExecuteReader();
 
-                    btn.Font = new System.Drawing.Font("Handel Gothic AT", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+                    // Clearing first lets this method run again after a delete without leaving buttons
+                    // for removed games.
+                    pnlGames.Controls.Clear();
 
-                    btn.Size = new System.Drawing.Size(610, 67);
-                    btn.Location = new System.Drawing.Point(23, offsetY * 67 + 10);
+                    // offsetY counts rows of 67 px, the game button height. For example, the third
+                    // game (offsetY 2) sits at y = 144 and its 47 px delete button at y = 154, which
+                    // centres it against the game button.
+                    int offsetY = 0;
 
-                    // Tag is the only link from a button back to its row; btnGame_Click and
-                    // btnDelete_Click cast it back to int.
-                    btn.Tag = (int)reader["ID"];
-                    btn.Text = (string)reader["Name"];
+                    Button btn;
+                    Button btnDelete;
 
-                    btn.Parent = this;
-                    btn.Click += new EventHandler(btnGame_Click);
+                    while (reader.Read())
+                    {
+                        //create game button + waypoints
+                        btn = new Button();
 
-                    // Adding the button to the panel makes pnlGames its parent in place of the
-                    // form set above, so the positions are relative to the scrolling panel.
-                    pnlGames.Controls.Add(btn);
+                        btn.BackColor = Color.FromArgb(237, 160, 52);
+                        btn.Cursor = Cursors.Hand;
+                        btn.FlatStyle = FlatStyle.Flat;
 
+                        btn.Font = new System.Drawing.Font("Handel Gothic AT", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
 
-                    btnDelete = new Button();
+                        btn.Size = new System.Drawing.Size(610, 67);
+                        btn.Location = new System.Drawing.Point(23, offsetY * 67 + 10);
 
-                    btnDelete.BackColor = Color.FromArgb(237, 160, 52);
-                    btnDelete.Cursor = Cursors.Hand;
-                    btnDelete.FlatStyle = FlatStyle.Flat;
+                        // Tag is the only link from a button back to its row; btnGame_Click and
+                        // btnDelete_Click cast it back to int.
+                        btn.Tag = (int)reader["ID"];
+                        btn.Text = (string)reader["Name"];
 
-                    btnDelete.Font = new System.Drawing.Font("Handel Gothic AT", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+                        btn.Parent = this;
+                        btn.Click += new EventHandler(btnGame_Click);
 
-                    btnDelete.Location = new System.Drawing.Point(653, offsetY * 67 + 20);
-
-                    btnDelete.Tag = (int)reader["ID"];
-                    btnDelete.Size = new System.Drawing.Size(170, 47);
-                    btnDelete.Text = Lang.Delete;
-
-                    btnDelete.Parent = this;
-                    btnDelete.Click += new EventHandler(btnDelete_Click);
-
-                    pnlGames.Controls.Add(btnDelete);
+                        // Adding the button to the panel makes pnlGames its parent in place of the
+                        // form set above, so the positions are relative to the scrolling panel.
+                        pnlGames.Controls.Add(btn);
 
 
-                    offsetY++;
+                        btnDelete = new Button();
+
+                        btnDelete.BackColor = Color.FromArgb(237, 160, 52);
+                        btnDelete.Cursor = Cursors.Hand;
+                        btnDelete.FlatStyle = FlatStyle.Flat;
+
+                        btnDelete.Font = new System.Drawing.Font("Handel Gothic AT", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+
+                        btnDelete.Location = new System.Drawing.Point(653, offsetY * 67 + 20);
+
+                        btnDelete.Tag = (int)reader["ID"];
+                        btnDelete.Size = new System.Drawing.Size(170, 47);
+                        btnDelete.Text = Lang.Delete;
+
+                        btnDelete.Parent = this;
+                        btnDelete.Click += new EventHandler(btnDelete_Click);
+
+                        pnlGames.Controls.Add(btnDelete);
+
+
+                        offsetY++;
+                    }
+                    //close connection
+                    con.Close();
                 }
-                //close connection
-                con.Close();
             }
             catch (Exception e)
             {

@@ -794,7 +794,7 @@ namespace BradeLia
             CyclistStatistics c = (CyclistStatistics)(((Button)sender).Tag);
 
             c.Time -= 600;
-            c.Time = Math.Abs(c.Time);
+            c.Time = Math.Max(c.Time, 0);
             c.Controls.name.ForeColor = Color.Black;
             c.Controls.time.Text = PrevedIntNaFormatCasu(c.Time);
 
@@ -805,7 +805,7 @@ namespace BradeLia
             CyclistStatistics c = (CyclistStatistics)(((Button)sender).Tag);
 
             c.Time -= 10;
-            c.Time = Math.Abs(c.Time);
+            c.Time = Math.Max(c.Time, 0);
             c.Controls.name.ForeColor = Color.Black;
             c.Controls.time.Text = PrevedIntNaFormatCasu(c.Time);
 
@@ -825,7 +825,7 @@ namespace BradeLia
             CyclistStatistics c = (CyclistStatistics)(((Button)sender).Tag);
 
             c.Time -= 1;
-            c.Time = Math.Abs(c.Time);
+            c.Time = Math.Max(c.Time, 0);
             c.Controls.name.ForeColor = Color.Black;
             c.Controls.time.Text = PrevedIntNaFormatCasu(c.Time);
 
@@ -854,7 +854,7 @@ namespace BradeLia
             CyclistStatistics c = (CyclistStatistics)(((Button)sender).Tag);
 
             c.Time -= 100;
-            c.Time = Math.Abs(c.Time);
+            c.Time = Math.Max(c.Time, 0);
             c.Controls.name.ForeColor = Color.Black;
             c.Controls.time.Text = PrevedIntNaFormatCasu(c.Time);
         }
@@ -2028,6 +2028,7 @@ namespace BradeLia
                         line++;
                     }
 
+                    titleStageFont.Dispose();
                     e.HasMorePages = true;
                     break;
                 case 1:
@@ -2114,6 +2115,7 @@ namespace BradeLia
                         line2++;
                     }
 
+                    titleStageFont.Dispose();
                     e.HasMorePages = true;
                     break;
                 case 2:
@@ -2202,6 +2204,7 @@ namespace BradeLia
                             e.Graphics.DrawLine(Pens.Black, 20, (line3 + 1) * 30 + 95, 800, (line3 + 1) * 30 + 95);
                             line3++;
                         }
+                        titleStageFont.Dispose();
                     }
 
                     e.HasMorePages = true;
@@ -2238,6 +2241,7 @@ namespace BradeLia
                         line4++;
                     }
 
+                    titleStageFont.Dispose();
                     e.HasMorePages = true;
                     break;
                 case 4:
@@ -2271,6 +2275,7 @@ namespace BradeLia
                         line5++;
                     }
 
+                    titleStageFont.Dispose();
                     e.HasMorePages = true;
                     break;
                 case 5:
@@ -2314,12 +2319,15 @@ namespace BradeLia
                     }
                     
                 
+                    titleStageFont.Dispose();
                     pagesPrinted = -1;
                     e.HasMorePages = false;
                     break;
 
             }
             pagesPrinted++;
+            titleFont.Dispose();
+            normalFont.Dispose();
         }
 
         private void dokumentTisku_PrintPage2(object sender, PrintPageEventArgs e)
@@ -2445,7 +2453,7 @@ namespace BradeLia
 
 
                     string loss = "";
-                    if (line == 1)
+                    if (underN == 0)
                     {
                         loss = "";
                     }
@@ -2538,7 +2546,7 @@ namespace BradeLia
                         }
 
                         string loss = "";
-                        if (line == 1)
+                        if (underN == 0)
                         {
                             loss = "";
                         }
@@ -2648,7 +2656,7 @@ namespace BradeLia
                 if (underN < 3)
                 {
                     string loss = "";
-                    if (line == 1)
+                    if (underN == 0)
                     {
                         loss = "";
                     }
@@ -2669,6 +2677,10 @@ namespace BradeLia
             }
 
             e.HasMorePages = false;
+            titleFont.Dispose();
+            stageTitle.Dispose();
+            rowFont.Dispose();
+            titleStageFont.Dispose();
             
 
         }
@@ -2695,6 +2707,8 @@ namespace BradeLia
 
             nahledTisku.Document = dokumentTisku;
             nahledTisku.ShowDialog();
+            dokumentTisku.Dispose();
+            nahledTisku.Dispose();
         }
 
         private void printPreviewDialog1_Load(object sender, EventArgs e)
@@ -2718,6 +2732,8 @@ namespace BradeLia
 
             nahledTisku.Document = dokumentTisku;
             nahledTisku.ShowDialog();
+            dokumentTisku.Dispose();
+            nahledTisku.Dispose();
         }
 
         private void printPreviewDialog2_Load(object sender, EventArgs e)
@@ -2745,6 +2761,8 @@ namespace BradeLia
 
             nahledTisku.Document = dokumentTisku;
             nahledTisku.ShowDialog();
+            dokumentTisku.Dispose();
+            nahledTisku.Dispose();
         }
 
         private void pnlShirts_Paint(object sender, PaintEventArgs e)

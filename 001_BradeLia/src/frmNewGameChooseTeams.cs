@@ -41,32 +41,34 @@ namespace BradeLia
             f.ShowDialog();
             if (f.dlgResult != -1)
             {
-                SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString);
-                SqlCeCommand cmd = new SqlCeCommand("SELECT * FROM Teams WHERE ID = @ID", conn);
-                cmd.Parameters.AddWithValue("@ID", f.dlgResult);
-
-                conn.Open();
-                IDataReader dr = cmd.ExecuteReader();
-
-                Team t = new Team();
-                dr.Read();
-                t.Name = (string)dr["Name"];
-                t.Shortcut = (string)dr["Shortcut"];
-                t.ID = (int)dr["ID"];
-                conn.Close();
-
-                if (jesteNeni(t.ID))
+                using (SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString))
                 {
-                    Button btn = (Button)pnlSlotEditor.Tag;
-                    btn.Tag = t;
-                    btn.Text = t.FullName;
-                    pnlSlots.Visible = true;
-                    pnlSlotEditor.Visible = false;
-                    btnContinue.Visible = true;
-                }
-                else
-                {
-                    MessageBox.Show(Lang.TeamAlreadyOnTheListError);
+                    SqlCeCommand cmd = new SqlCeCommand("SELECT * FROM Teams WHERE ID = @ID", conn);
+                    cmd.Parameters.AddWithValue("@ID", f.dlgResult);
+
+                    conn.Open();
+                    IDataReader dr = cmd.ExecuteReader();
+
+                    Team t = new Team();
+                    dr.Read();
+                    t.Name = (string)dr["Name"];
+                    t.Shortcut = (string)dr["Shortcut"];
+                    t.ID = (int)dr["ID"];
+                    conn.Close();
+
+                    if (jesteNeni(t.ID))
+                    {
+                        Button btn = (Button)pnlSlotEditor.Tag;
+                        btn.Tag = t;
+                        btn.Text = t.FullName;
+                        pnlSlots.Visible = true;
+                        pnlSlotEditor.Visible = false;
+                        btnContinue.Visible = true;
+                    }
+                    else
+                    {
+                        MessageBox.Show(Lang.TeamAlreadyOnTheListError);
+                    }
                 }
             }
         }
@@ -223,16 +225,18 @@ namespace BradeLia
                     Team t = new Team();
                     t.Name = tbName.Text;
                     t.Shortcut = tbShortcut.Text;
-                    SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString);
-                    SqlCeCommand cmd = new SqlCeCommand("INSERT INTO Teams(Name, Shortcut) VALUES (@Name, @Shortcut)", conn);
-                    cmd.Parameters.Add("@Name", t.Name);
-                    cmd.Parameters.Add("@Shortcut", t.Shortcut);
-                    conn.Open();
-                    cmd.ExecuteNonQuery();
+                    using (SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString))
+                    {
+                        SqlCeCommand cmd = new SqlCeCommand("INSERT INTO Teams(Name, Shortcut) VALUES (@Name, @Shortcut)", conn);
+                        cmd.Parameters.Add("@Name", t.Name);
+                        cmd.Parameters.Add("@Shortcut", t.Shortcut);
+                        conn.Open();
+                        cmd.ExecuteNonQuery();
 
-                    cmd = new SqlCeCommand("SELECT @@IDENTITY AS [IDENTITY]", conn);
-                    t.ID = Convert.ToInt32(cmd.ExecuteScalar());
-                    conn.Close();
+                        cmd = new SqlCeCommand("SELECT @@IDENTITY AS [IDENTITY]", conn);
+                        t.ID = Convert.ToInt32(cmd.ExecuteScalar());
+                        conn.Close();
+                    }
 
                     Button btn = (Button)pnlSlotEditor.Tag;
                     btn.Text = t.FullName;

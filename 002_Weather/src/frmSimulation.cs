@@ -87,8 +87,11 @@ namespace Weather
                 stav += "d";
 
             // The path is relative to the working directory; Image.FromFile throws if the file is
-            // missing.
+            // missing. The image shown before is released with its file.
+            Image predchozi = this.BackgroundImage;
             this.BackgroundImage = Image.FromFile("Images/" + stav + ".jpg");
+            if (predchozi != null)
+                predchozi.Dispose();
         }
 
         /// <summary>

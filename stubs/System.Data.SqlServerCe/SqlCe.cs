@@ -11,7 +11,7 @@ using Mono.Data.Sqlite;
 
 namespace System.Data.SqlServerCe
 {
-    public class SqlCeConnection
+    public class SqlCeConnection : IDisposable
     {
         internal SqliteConnection Sqlite;
 
@@ -29,6 +29,11 @@ namespace System.Data.SqlServerCe
         public void Close()
         {
             Sqlite.Close();
+        }
+
+        public void Dispose()
+        {
+            Sqlite.Dispose();
         }
     }
 

@@ -313,22 +313,23 @@ namespace BradeLia.Code
             try
             {
 
-                SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString);
+                using (SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString))
+                {
+                    SqlCeCommand comm = new SqlCeCommand(
+                        "SELECT c.Number, cs.* FROM CyclistStatistics cs, GameCyclist c WHERE (cs.GameStageID = @GameStageID) AND (c.CyclistID = cs.CyclistID) AND ( c.GameID = @GameID ) ORDER BY c.Number ASC",
+                        conn);
+                    comm.Parameters.Add("@GameStageID", idEtapyHry);
+                    comm.Parameters.Add("@GameID", SqlDbType.Int).Value = idHry;
 
-                SqlCeCommand comm = new SqlCeCommand(
-                    "SELECT c.Number, cs.* FROM CyclistStatistics cs, GameCyclist c WHERE (cs.GameStageID = @GameStageID) AND (c.CyclistID = cs.CyclistID) AND ( c.GameID = @GameID ) ORDER BY c.Number ASC",
-                    conn);
-                comm.Parameters.Add("@GameStageID", idEtapyHry);
-                comm.Parameters.Add("@GameID", SqlDbType.Int).Value = idHry;
+                    conn.Open();
+                    System.Data.IDataReader ctenar = comm.ExecuteReader();
 
-                conn.Open();
-                System.Data.IDataReader ctenar = comm.ExecuteReader();
+                    List<CyclistStatistics> sup = PrevedCtenareNaKolekciCS(ctenar);
 
-                List<CyclistStatistics> sup = PrevedCtenareNaKolekciCS(ctenar);
+                    conn.Close();
 
-                conn.Close();
-
-                return sup;
+                    return sup;
+                }
             }
             catch (Exception jkl)
             {
@@ -378,6 +379,7 @@ namespace BradeLia.Code
             }
             catch (Exception jkl)
             {
+                conn.Close();
                 MessageBox.Show(jkl.Message);
                 return 0;
             }
@@ -389,55 +391,57 @@ namespace BradeLia.Code
         /// </summary>
         public void AktualizujStatistiky()
         {
-            SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString);
+            using (SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString))
+            {
+                SqlCeCommand comm = new SqlCeCommand(
+                    "UPDATE CyclistStatistics SET s1 = @s1,s2 = @s2,s3 = @s3,sf = @sf,m1 = @m1,m2 = @m2,m3 = @m3," +
+                    "m4 = @m4, time = @time, slast = @slast, mlast = @mlast, timelast = @timelast WHERE ID = @ID" ,
+                    conn);
 
-            SqlCeCommand comm = new SqlCeCommand(
-                "UPDATE CyclistStatistics SET s1 = @s1,s2 = @s2,s3 = @s3,sf = @sf,m1 = @m1,m2 = @m2,m3 = @m3," +
-                "m4 = @m4, time = @time, slast = @slast, mlast = @mlast, timelast = @timelast WHERE ID = @ID" ,
-                conn);
+                comm.Parameters.Add("@s1", SqlDbType.Int).Value = this.S1;
+                comm.Parameters.Add("@s2", SqlDbType.Int).Value = this.S2;
+                comm.Parameters.Add("@s3", SqlDbType.Int).Value = this.S3;
+                comm.Parameters.Add("@sf", SqlDbType.Int).Value = this.SF;
 
-            comm.Parameters.Add("@s1", SqlDbType.Int).Value = this.S1;
-            comm.Parameters.Add("@s2", SqlDbType.Int).Value = this.S2;
-            comm.Parameters.Add("@s3", SqlDbType.Int).Value = this.S3;
-            comm.Parameters.Add("@sf", SqlDbType.Int).Value = this.SF;
+                comm.Parameters.Add("@m1", SqlDbType.Int).Value = this.M1;
+                comm.Parameters.Add("@m2", SqlDbType.Int).Value = this.M2;
+                comm.Parameters.Add("@m3", SqlDbType.Int).Value = this.M3;
+                comm.Parameters.Add("@m4", SqlDbType.Int).Value = this.M4;
 
-            comm.Parameters.Add("@m1", SqlDbType.Int).Value = this.M1;
-            comm.Parameters.Add("@m2", SqlDbType.Int).Value = this.M2;
-            comm.Parameters.Add("@m3", SqlDbType.Int).Value = this.M3;
-            comm.Parameters.Add("@m4", SqlDbType.Int).Value = this.M4;
+                comm.Parameters.Add("@time", SqlDbType.Int).Value = this.Time;
 
-            comm.Parameters.Add("@time", SqlDbType.Int).Value = this.Time;
+                comm.Parameters.Add("@mlast", SqlDbType.Int).Value = this.MLast;
+                comm.Parameters.Add("@slast", SqlDbType.Int).Value = this.SLast;
+                comm.Parameters.Add("@timelast", SqlDbType.Int).Value = this.TimeLast;
 
-            comm.Parameters.Add("@mlast", SqlDbType.Int).Value = this.MLast;
-            comm.Parameters.Add("@slast", SqlDbType.Int).Value = this.SLast;
-            comm.Parameters.Add("@timelast", SqlDbType.Int).Value = this.TimeLast;
+                comm.Parameters.Add("@ID", this.ID);
 
-            comm.Parameters.Add("@ID", this.ID);
+                conn.Open();
 
-            conn.Open();
+                comm.ExecuteNonQuery();
 
-            comm.ExecuteNonQuery();
-
-            conn.Close();
+                conn.Close();
+            }
         }
 
         public void PridejKTotal(int gameID, int cyclistID)
         {
-            SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString);
+            using (SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString))
+            {
+                SqlCeCommand comm = new SqlCeCommand(
+                    "UPDATE GameCyclist SET TotalTime = TotalTime + @time WHERE ( GameID = @GameID ) AND ( CyclistID = @CyclistID )",
+                    conn);
 
-            SqlCeCommand comm = new SqlCeCommand(
-                "UPDATE GameCyclist SET TotalTime = TotalTime + @time WHERE ( GameID = @GameID ) AND ( CyclistID = @CyclistID )",
-                conn);
+                comm.Parameters.Add("@time", SqlDbType.Int).Value = this.Time;
+                comm.Parameters.Add("@GameID", SqlDbType.Int).Value = gameID;
+                comm.Parameters.Add("@CyclistID", SqlDbType.Int).Value = cyclistID;
 
-            comm.Parameters.Add("@time", SqlDbType.Int).Value = this.Time;
-            comm.Parameters.Add("@GameID", SqlDbType.Int).Value = gameID;
-            comm.Parameters.Add("@CyclistID", SqlDbType.Int).Value = cyclistID;
+                conn.Open();
 
-            conn.Open();
+                comm.ExecuteNonQuery();
 
-            comm.ExecuteNonQuery();
-
-            conn.Close();
+                conn.Close();
+            }
         }
     }
 
