@@ -177,15 +177,15 @@ namespace BradeLia
         {
             if (ctenar != null)
             {
-                List<Country> cauntri = new List<Country>();
+                List<Country> zeme = new List<Country>();
 
                 while (ctenar.Read())
                 {
-                    cauntri.Add(PrevedCtenareNaCountry(ctenar));
+                    zeme.Add(PrevedCtenareNaCountry(ctenar));
                 }
 
-                if (cauntri.Count > 0)
-                    return cauntri;
+                if (zeme.Count > 0)
+                    return zeme;
                 else
                     return null;
             }

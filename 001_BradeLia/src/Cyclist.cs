@@ -162,13 +162,13 @@ namespace BradeLia
             {
                 // Calls Read itself, so the reader must not already be positioned on a row, or
                 // that row is skipped.
-                List<Cyclist> kColekce = new List<Cyclist>();
+                List<Cyclist> kolekce = new List<Cyclist>();
                 while (ctenar.Read())
-                    kColekce.Add(PrevedCtenareNaCyklistu(ctenar));
+                    kolekce.Add(PrevedCtenareNaCyklistu(ctenar));
                 // An empty result becomes null rather than an empty list, so callers must check
                 // for null before iterating.
-                if (kColekce.Count > 0)
-                    return kColekce;
+                if (kolekce.Count > 0)
+                    return kolekce;
                 return null;
             }
             return null;

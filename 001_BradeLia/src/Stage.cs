@@ -75,15 +75,15 @@ namespace BradeLia
         {
             if (ctenar != null)
             {
-                List<Stage> sups = new List<Stage>(21);
+                List<Stage> etapy = new List<Stage>(21);
 
                 while (ctenar.Read())
                 {
-                    sups.Add(PrevedCtenareNaEtapu(ctenar));
+                    etapy.Add(PrevedCtenareNaEtapu(ctenar));
                 }
 
-                if (sups.Count > 0)
-                    return sups;
+                if (etapy.Count > 0)
+                    return etapy;
                 else
                     return null;
             }
@@ -148,11 +148,11 @@ namespace BradeLia
                 System.Data.IDataReader ctenar = comm.ExecuteReader();
 
                 if (ctenar.Read()) {
-                    Stage sup = PrevedCtenareNaEtapu(ctenar);
+                    Stage etapa = PrevedCtenareNaEtapu(ctenar);
 
                     conn.Close();
                 
-                    return sup;
+                    return etapa;
                 }
                 conn.Close();
                 return null;

@@ -35,7 +35,7 @@ namespace BradeLia
             game = predana;
         }
 
-        private void btnTourDeFrance_Click(object sender, EventArgs e)
+        private void btnLoadAnExisting_Click(object sender, EventArgs e)
         {
             frmGameChooseExistingTeam f = new frmGameChooseExistingTeam();
             f.ShowDialog();
@@ -75,7 +75,7 @@ namespace BradeLia
 
         private bool jesteNeni(int id)
         {
-            bool eradiNeni = false;
+            bool uzJe = false;
             if (game.Teams == null)
             {
                 game.Teams = new List<Team>();
@@ -89,7 +89,7 @@ namespace BradeLia
             else
             {
                 if (((Team)btnSlotA.Tag).ID == id)
-                    eradiNeni = true;
+                    uzJe = true;
             }
 
             if (btnSlotB.Tag == null)
@@ -99,7 +99,7 @@ namespace BradeLia
             else
             {
                 if (((Team)btnSlotB.Tag).ID == id)
-                    eradiNeni = true;
+                    uzJe = true;
             }
 
             if (btnSlotC.Tag == null)
@@ -109,7 +109,7 @@ namespace BradeLia
             else
             {
                 if (((Team)btnSlotC.Tag).ID == id)
-                    eradiNeni = true;
+                    uzJe = true;
             }
 
             if (btnSlotD.Tag == null)
@@ -119,7 +119,7 @@ namespace BradeLia
             else
             {
                 if (((Team)btnSlotD.Tag).ID == id)
-                    eradiNeni = true;
+                    uzJe = true;
             }
 
             if (btnSlotE.Tag == null)
@@ -129,7 +129,7 @@ namespace BradeLia
             else
             {
                 if (((Team)btnSlotE.Tag).ID == id)
-                    eradiNeni = true;
+                    uzJe = true;
             }
 
             if (btnSlotF.Tag == null)
@@ -139,7 +139,7 @@ namespace BradeLia
             else
             {
                 if (((Team)btnSlotF.Tag).ID == id)
-                    eradiNeni = true;
+                    uzJe = true;
             }
 
             if (btnSlotG.Tag == null)
@@ -149,7 +149,7 @@ namespace BradeLia
             else
             {
                 if (((Team)btnSlotG.Tag).ID == id)
-                    eradiNeni = true;
+                    uzJe = true;
             }
 
             if (btnSlotH.Tag == null)
@@ -159,7 +159,7 @@ namespace BradeLia
             else
             {
                 if (((Team)btnSlotH.Tag).ID == id)
-                    eradiNeni = true;
+                    uzJe = true;
             }
 
             if (btnSlotI.Tag == null)
@@ -169,7 +169,7 @@ namespace BradeLia
             else
             {
                 if (((Team)btnSlotI.Tag).ID == id)
-                    eradiNeni = true;
+                    uzJe = true;
             }
 
             if (btnSlotJ.Tag == null)
@@ -179,9 +179,9 @@ namespace BradeLia
             else
             {
                 if (((Team)btnSlotJ.Tag).ID == id)
-                    eradiNeni = true;
+                    uzJe = true;
             }
-            return !eradiNeni;
+            return !uzJe;
         }
 
         private void frmNewGameChooseTeams_Load(object sender, EventArgs e)

@@ -324,16 +324,16 @@ namespace BradeLia.Code
                     conn.Open();
                     System.Data.IDataReader ctenar = comm.ExecuteReader();
 
-                    List<CyclistStatistics> sup = PrevedCtenareNaKolekciCS(ctenar);
+                    List<CyclistStatistics> statistiky = PrevedCtenareNaKolekciCS(ctenar);
 
                     conn.Close();
 
-                    return sup;
+                    return statistiky;
                 }
             }
-            catch (Exception jkl)
+            catch (Exception ex)
             {
-                MessageBox.Show(jkl.Message);
+                MessageBox.Show(ex.Message);
                 return null;
             }
         }
@@ -377,10 +377,10 @@ namespace BradeLia.Code
 
                 return ID;
             }
-            catch (Exception jkl)
+            catch (Exception ex)
             {
                 conn.Close();
-                MessageBox.Show(jkl.Message);
+                MessageBox.Show(ex.Message);
                 return 0;
             }
         }
