@@ -82,7 +82,7 @@ namespace BradeLia
             this.btnLoadAnExisting.TabIndex = 14;
             this.btnLoadAnExisting.Text = "Load an existing team...";
             this.btnLoadAnExisting.UseVisualStyleBackColor = false;
-            this.btnLoadAnExisting.Click += new System.EventHandler(this.btnTourDeFrance_Click);
+            this.btnLoadAnExisting.Click += new System.EventHandler(this.btnLoadAnExisting_Click);
             // 
             // btnCreateAndLoadNewTeam
             // 
