@@ -428,15 +428,15 @@ namespace BradeLia
                 }
                 else  //Time trial game - update times +/-
                 {
-                    Button rideMin = new Button(),
-                    rideMax = new Button(),
-                    rideSecP = new Button(),
-                    rideSecM = new Button(),
-                    rideDsecM = new Button(),
-                    rideDpointP = new Button(),
-                    rideDpointM = new Button(),
+                    Button mPlus = new Button(),
+                    mMinus = new Button(),
+                    sMinus = new Button(),
+                    sPlus = new Button(),
+                    dMinus = new Button(),
+                    dsPlus = new Button(),
+                    dPlus = new Button(),
 
-                    rideDpointP2 = new Button();
+                    dsMinus = new Button();
 
                     TextBox numTime = new TextBox();
                     numTime.BackColor = Color.FromArgb(165, 95, 39);
@@ -455,109 +455,109 @@ namespace BradeLia
                     timeT.ReadOnly = true;
                     
 
-                    rideDpointP2.BackColor = Color.FromArgb(237, 160, 52);
-                    rideDpointP2.Cursor = Cursors.Hand;
-                    rideDpointP2.FlatAppearance.BorderSize = 0;
-                    rideDpointP2.FlatStyle = FlatStyle.Flat;
-                    rideDpointP2.Font = new Font("Handel Gothic AT", (float)8.9999993, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
-                    rideDpointP2.Location = new System.Drawing.Point(819, 3 + row * 21);
-                    rideDpointP2.Name = "cminus" + row;
-                    rideDpointP2.Tag = cs;
-                    rideDpointP2.Size = new Size(20, 20);
-                    rideDpointP2.TabIndex = 26; 
-                    rideDpointP2.Text = "-";
-                    rideDpointP2.UseVisualStyleBackColor = false;
+                    dsMinus.BackColor = Color.FromArgb(237, 160, 52);
+                    dsMinus.Cursor = Cursors.Hand;
+                    dsMinus.FlatAppearance.BorderSize = 0;
+                    dsMinus.FlatStyle = FlatStyle.Flat;
+                    dsMinus.Font = new Font("Handel Gothic AT", (float)8.9999993, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+                    dsMinus.Location = new System.Drawing.Point(819, 3 + row * 21);
+                    dsMinus.Name = "cminus" + row;
+                    dsMinus.Tag = cs;
+                    dsMinus.Size = new Size(20, 20);
+                    dsMinus.TabIndex = 26; 
+                    dsMinus.Text = "-";
+                    dsMinus.UseVisualStyleBackColor = false;
 
-                    rideDpointP.BackColor = Color.FromArgb(237, 160, 52);
-                    rideDpointP.Cursor = Cursors.Hand;
-                    rideDpointP.FlatAppearance.BorderSize = 0;
-                    rideDpointP.FlatStyle = FlatStyle.Flat;
-                    rideDpointP.Font = new Font("Handel Gothic AT", (float)8.9999993, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
-                    rideDpointP.Location = new System.Drawing.Point(793, 3 + row * 21);
-                    rideDpointP.Name = "cplus" + row;
-                    rideDpointP.Size = new Size(20, 20);
-                    rideDpointP.TabIndex = 25;
-                    rideDpointP.Tag = cs;
-                    rideDpointP.Text = "+";
-                    rideDpointP.UseVisualStyleBackColor = false;
+                    dsPlus.BackColor = Color.FromArgb(237, 160, 52);
+                    dsPlus.Cursor = Cursors.Hand;
+                    dsPlus.FlatAppearance.BorderSize = 0;
+                    dsPlus.FlatStyle = FlatStyle.Flat;
+                    dsPlus.Font = new Font("Handel Gothic AT", (float)8.9999993, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+                    dsPlus.Location = new System.Drawing.Point(793, 3 + row * 21);
+                    dsPlus.Name = "cplus" + row;
+                    dsPlus.Size = new Size(20, 20);
+                    dsPlus.TabIndex = 25;
+                    dsPlus.Tag = cs;
+                    dsPlus.Text = "+";
+                    dsPlus.UseVisualStyleBackColor = false;
 
-                    rideSecP.BackColor = Color.FromArgb(237, 160, 52);
-                    rideSecP.Cursor = Cursors.Hand;
-                    rideSecP.FlatAppearance.BorderSize = 0;
-                    rideSecP.FlatStyle = FlatStyle.Flat;
-                    rideSecP.Font = new Font("Handel Gothic AT", (float)8.9999993, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
-                    rideSecP.Location = new System.Drawing.Point(732, 3 + row * 21);
-                    rideSecP.Name = "bminus" + row;
-                    rideSecP.Size = new Size(20, 20);
-                    rideSecP.TabIndex = 24;
-                    rideSecP.Tag = cs;
-                    rideSecP.Text = "-";
-                    rideSecP.UseVisualStyleBackColor = false;
+                    sMinus.BackColor = Color.FromArgb(237, 160, 52);
+                    sMinus.Cursor = Cursors.Hand;
+                    sMinus.FlatAppearance.BorderSize = 0;
+                    sMinus.FlatStyle = FlatStyle.Flat;
+                    sMinus.Font = new Font("Handel Gothic AT", (float)8.9999993, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+                    sMinus.Location = new System.Drawing.Point(732, 3 + row * 21);
+                    sMinus.Name = "bminus" + row;
+                    sMinus.Size = new Size(20, 20);
+                    sMinus.TabIndex = 24;
+                    sMinus.Tag = cs;
+                    sMinus.Text = "-";
+                    sMinus.UseVisualStyleBackColor = false;
 
-                    rideSecM.BackColor = Color.FromArgb(237, 160, 52);
-                    rideSecM.Cursor = Cursors.Hand;
-                    rideSecM.FlatAppearance.BorderSize = 0;
-                    rideSecM.FlatStyle = FlatStyle.Flat;
-                    rideSecM.Font = new Font("Handel Gothic AT", (float)8.9999993, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
-                    rideSecM.Location = new System.Drawing.Point(706, 3 + row * 21);
-                    rideSecM.Name = "bplus" + row;
-                    rideSecM.Size = new Size(20, 20);
-                    rideSecM.TabIndex = 23;
-                    rideSecM.Tag = cs;
-                    rideSecM.Text = "+";
-                    rideSecM.UseVisualStyleBackColor = false;
+                    sPlus.BackColor = Color.FromArgb(237, 160, 52);
+                    sPlus.Cursor = Cursors.Hand;
+                    sPlus.FlatAppearance.BorderSize = 0;
+                    sPlus.FlatStyle = FlatStyle.Flat;
+                    sPlus.Font = new Font("Handel Gothic AT", (float)8.9999993, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+                    sPlus.Location = new System.Drawing.Point(706, 3 + row * 21);
+                    sPlus.Name = "bplus" + row;
+                    sPlus.Size = new Size(20, 20);
+                    sPlus.TabIndex = 23;
+                    sPlus.Tag = cs;
+                    sPlus.Text = "+";
+                    sPlus.UseVisualStyleBackColor = false;
 
-                    rideMax.BackColor = Color.FromArgb(237, 160, 52);
-                    rideMax.Cursor = Cursors.Hand;
-                    rideMax.FlatAppearance.BorderSize = 0;
-                    rideMax.FlatStyle = FlatStyle.Flat;
-                    rideMax.Font = new Font("Handel Gothic AT", (float)8.9999993, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
-                    rideMax.Location = new System.Drawing.Point(563, 3 + row * 21);
-                    rideMax.Name = "aminus" + row;
-                    rideMax.Size = new Size(20, 20);
-                    rideMax.TabIndex = 22;
-                    rideMax.Tag = cs;
-                    rideMax.Text = "-";
-                    rideMax.UseVisualStyleBackColor = false;
+                    mMinus.BackColor = Color.FromArgb(237, 160, 52);
+                    mMinus.Cursor = Cursors.Hand;
+                    mMinus.FlatAppearance.BorderSize = 0;
+                    mMinus.FlatStyle = FlatStyle.Flat;
+                    mMinus.Font = new Font("Handel Gothic AT", (float)8.9999993, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+                    mMinus.Location = new System.Drawing.Point(563, 3 + row * 21);
+                    mMinus.Name = "aminus" + row;
+                    mMinus.Size = new Size(20, 20);
+                    mMinus.TabIndex = 22;
+                    mMinus.Tag = cs;
+                    mMinus.Text = "-";
+                    mMinus.UseVisualStyleBackColor = false;
 
-                    rideMin.BackColor = Color.FromArgb(237, 160, 52);
-                    rideMin.Cursor = Cursors.Hand;
-                    rideMin.FlatAppearance.BorderSize = 0;
-                    rideMin.FlatStyle = FlatStyle.Flat;
-                    rideMin.Font = new Font("Handel Gothic AT", (float)8.9999993, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
-                    rideMin.Location = new System.Drawing.Point(537, 3 + row * 21);
-                    rideMin.Name = "aplus" + row;
-                    rideMin.Tag = cs;
-                    rideMin.Size = new Size(20, 20);
-                    rideMin.TabIndex = 15;
-                    rideMin.Text = "+";
-                    rideMin.UseVisualStyleBackColor = false;
+                    mPlus.BackColor = Color.FromArgb(237, 160, 52);
+                    mPlus.Cursor = Cursors.Hand;
+                    mPlus.FlatAppearance.BorderSize = 0;
+                    mPlus.FlatStyle = FlatStyle.Flat;
+                    mPlus.Font = new Font("Handel Gothic AT", (float)8.9999993, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+                    mPlus.Location = new System.Drawing.Point(537, 3 + row * 21);
+                    mPlus.Name = "aplus" + row;
+                    mPlus.Tag = cs;
+                    mPlus.Size = new Size(20, 20);
+                    mPlus.TabIndex = 15;
+                    mPlus.Text = "+";
+                    mPlus.UseVisualStyleBackColor = false;
 
-                    rideDpointM.BackColor = Color.FromArgb(237, 160, 52);
-                    rideDpointM.Cursor = Cursors.Hand;
-                    rideDpointM.FlatAppearance.BorderSize = 0;
-                    rideDpointM.FlatStyle = FlatStyle.Flat;
-                    rideDpointM.Font = new Font("Handel Gothic AT", (float)8.9999993, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
-                    rideDpointM.Location = new System.Drawing.Point(622, 3 + row * 21);
-                    rideDpointM.Name = "dplus"+ row;
-                    rideDpointM.Tag = cs;
-                    rideDpointM.Size = new Size(20, 20);
-                    rideDpointM.TabIndex = 15;
-                    rideDpointM.Text = "+";
-                    rideDpointM.UseVisualStyleBackColor = false;
+                    dPlus.BackColor = Color.FromArgb(237, 160, 52);
+                    dPlus.Cursor = Cursors.Hand;
+                    dPlus.FlatAppearance.BorderSize = 0;
+                    dPlus.FlatStyle = FlatStyle.Flat;
+                    dPlus.Font = new Font("Handel Gothic AT", (float)8.9999993, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+                    dPlus.Location = new System.Drawing.Point(622, 3 + row * 21);
+                    dPlus.Name = "dplus"+ row;
+                    dPlus.Tag = cs;
+                    dPlus.Size = new Size(20, 20);
+                    dPlus.TabIndex = 15;
+                    dPlus.Text = "+";
+                    dPlus.UseVisualStyleBackColor = false;
 
-                    rideDsecM.BackColor = Color.FromArgb(237, 160, 52);
-                    rideDsecM.Cursor = Cursors.Hand;
-                    rideDsecM.FlatAppearance.BorderSize = 0;
-                    rideDsecM.FlatStyle = FlatStyle.Flat;
-                    rideDsecM.Font = new Font("Handel Gothic AT", (float)8.9999993, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
-                    rideDsecM.Location = new System.Drawing.Point(648, 3 + row * 21);
-                    rideDsecM.Name = "dminus" + row;
-                    rideDsecM.Size = new Size(20, 20);
-                    rideDsecM.TabIndex = 22;
-                    rideDsecM.Tag = cs;
-                    rideDsecM.Text = "-";
-                    rideDsecM.UseVisualStyleBackColor = false;
+                    dMinus.BackColor = Color.FromArgb(237, 160, 52);
+                    dMinus.Cursor = Cursors.Hand;
+                    dMinus.FlatAppearance.BorderSize = 0;
+                    dMinus.FlatStyle = FlatStyle.Flat;
+                    dMinus.Font = new Font("Handel Gothic AT", (float)8.9999993, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+                    dMinus.Location = new System.Drawing.Point(648, 3 + row * 21);
+                    dMinus.Name = "dminus" + row;
+                    dMinus.Size = new Size(20, 20);
+                    dMinus.TabIndex = 22;
+                    dMinus.Tag = cs;
+                    dMinus.Text = "-";
+                    dMinus.UseVisualStyleBackColor = false;
 
                     TextBox sfT = new TextBox();
                     sfT.BackColor = Color.FromArgb(0, 164, 63);
@@ -573,45 +573,45 @@ namespace BradeLia
                     cs.Controls.sf = sfT;
                     pnl_ListForItems.Controls.Add(sfT);
                     
-                    rideMax.Click += OdectiMinuty;
-                    rideMin.Click += PrictiMinuty;
-                    rideSecM.Click += PrictiSekundy;
-                    rideSecP.Click += OdectiSekundy;
-                    rideDpointP.Click += PrictiDesetiny;
-                    rideDpointP2.Click += OdectiDesetiny;
-                    rideDpointM.Click += PrictiDesitky;
-                    rideDsecM.Click += OdectiDesitky;
+                    mMinus.Click += OdectiMinuty;
+                    mPlus.Click += PrictiMinuty;
+                    sPlus.Click += PrictiSekundy;
+                    sMinus.Click += OdectiSekundy;
+                    dsPlus.Click += PrictiDesetiny;
+                    dsMinus.Click += OdectiDesetiny;
+                    dPlus.Click += PrictiDesitky;
+                    dMinus.Click += OdectiDesitky;
 
-                    cs.Controls.Mminus = rideMax;
-                    cs.Controls.Mplus = rideMin;
-                    cs.Controls.Sminus = rideSecP;
-                    cs.Controls.Splus = rideSecM;
-                    cs.Controls.DSminus = rideDpointP2;
-                    cs.Controls.DSplus = rideDpointP;
-                    cs.Controls.Dplus = rideDpointM;
-                    cs.Controls.Dminus = rideDsecM;
+                    cs.Controls.Mminus = mMinus;
+                    cs.Controls.Mplus = mPlus;
+                    cs.Controls.Sminus = sMinus;
+                    cs.Controls.Splus = sPlus;
+                    cs.Controls.DSminus = dsMinus;
+                    cs.Controls.DSplus = dsPlus;
+                    cs.Controls.Dplus = dPlus;
+                    cs.Controls.Dminus = dMinus;
                     cs.Controls.timeTrialNumber = numTime;
 
-                    pnl_ListForItems.Controls.Add(rideMin);
-                    pnl_ListForItems.Controls.Add(rideMax);
-                    pnl_ListForItems.Controls.Add(rideSecM);
-                    pnl_ListForItems.Controls.Add(rideSecP);
-                    pnl_ListForItems.Controls.Add(rideDpointP);
-                    pnl_ListForItems.Controls.Add(rideDpointP2);
-                    pnl_ListForItems.Controls.Add(rideDpointM);
-                    pnl_ListForItems.Controls.Add(rideDsecM);
+                    pnl_ListForItems.Controls.Add(mPlus);
+                    pnl_ListForItems.Controls.Add(mMinus);
+                    pnl_ListForItems.Controls.Add(sPlus);
+                    pnl_ListForItems.Controls.Add(sMinus);
+                    pnl_ListForItems.Controls.Add(dsPlus);
+                    pnl_ListForItems.Controls.Add(dsMinus);
+                    pnl_ListForItems.Controls.Add(dPlus);
+                    pnl_ListForItems.Controls.Add(dMinus);
                     pnl_ListForItems.Controls.Add(numTime);
 
                     if (gstage.Finished)
                     {
-                        rideMax.Enabled = false;
-                        rideDpointM.Enabled = false;
-                        rideDpointP2.Enabled = false;
-                        rideDsecM.Enabled = false;
-                        rideMin.Enabled = false;
-                        rideSecM.Enabled = false;
-                        rideDpointP.Enabled = false;
-                        rideSecP.Enabled = false;
+                        mMinus.Enabled = false;
+                        dPlus.Enabled = false;
+                        dsMinus.Enabled = false;
+                        dMinus.Enabled = false;
+                        mPlus.Enabled = false;
+                        sPlus.Enabled = false;
+                        dsPlus.Enabled = false;
+                        sMinus.Enabled = false;
                         sfT.Enabled = false;
                     }
                 }
@@ -1213,9 +1213,7 @@ namespace BradeLia
             string[] cas = form.Split(':');
             string[] ssdd = cas[cas.Length - 1].Split('.');
 
-            int time = 0;
-            time = (Int32.Parse(cas[0]) * 36000) + (Int32.Parse(cas[1]) * 600) + (Int32.Parse(ssdd[0]) * 10) + Int32.Parse(ssdd[1]);
-            return time;
+            return (Int32.Parse(cas[0]) * 36000) + (Int32.Parse(cas[1]) * 600) + (Int32.Parse(ssdd[0]) * 10) + Int32.Parse(ssdd[1]);
         }
 
         public void PresortStatistics(bool timeTrial)
