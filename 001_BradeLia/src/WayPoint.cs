@@ -21,7 +21,7 @@ namespace BradeLia
         {
             _pb = pb;
             last = generated;
-            Limg(last.Status);
+            LoadImage(last.Status);
         }
 
         private void OnElapsed(object source, ElapsedEventArgs e)
@@ -32,44 +32,44 @@ namespace BradeLia
         public void Draw()
         {
             last = WeatherEngine.Generate(last);
-            Limg(last.Status);
+            LoadImage(last.Status);
         }
 
-        private void Limg(int status)
+        private void LoadImage(int status)
         {
             switch (status)
             {
-                case 1:
+                case WeatherEngine.SLUNECNO:
                     _pb.Image = Resources.slunecno;
                     break;
                 case 7:
                     _pb.Image = Resources.slunecnov;
                     break;
-                case 3:
+                case WeatherEngine.ZATAZENO:
                     _pb.Image = Resources.zatazeno;
                     break;
-                case 9:
+                case WeatherEngine.ZATAZENOV:
                     _pb.Image = Resources.zatazenov;
                     break;
-                case 2:
+                case WeatherEngine.OBLACNO:
                     _pb.Image = Resources.oblacno;
                     break;
                 case 8:
                     _pb.Image = Resources.oblacnov;
                     break;
-                case 5:
+                case WeatherEngine.DEST:
                     _pb.Image = Resources.dest;
                     break;
-                case 11:
+                case WeatherEngine.DESTV:
                     _pb.Image = Resources.destv;
                     break;
-                case 6:
+                case WeatherEngine.MLHA:
                     _pb.Image = Resources.mlha;
                     break;
                 case 12:
                     _pb.Image = Resources.mlhav;
                     break;
-                case 4:
+                case WeatherEngine.MRHOLENI:
                     _pb.Image = Resources.mrholeni;
                     break;
                 case 10:
