@@ -10,7 +10,6 @@ namespace BradeLia
   {
     public static string ConnectionString = @"Data Source=" + Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Arrivee\Tables30\ManagerData.sdf";
     public const int MaxTeams = 10;
-    public const int buildok = 1;
   }
 
   public class Team
@@ -99,7 +98,7 @@ namespace BradeLia
         comm.Parameters.Add("@Place", order);
 
         conn.Open();
-        int res = comm.ExecuteNonQuery();
+        comm.ExecuteNonQuery();
 
         // Select the ID of the newly inserted row, which is stored in the
         // identity column.
@@ -205,12 +204,12 @@ namespace BradeLia
       }
     }
 
-    public static List<Team> VratTymyHry(int p)
+    public static List<Team> VratTymyHry(int idHry)
     {
       using (SqlCeConnection conn = new SqlCeConnection(Config.ConnectionString))
       {
         SqlCeCommand comm = new SqlCeCommand("SELECT t.*, gt.Place FROM Teams t, GameTeam gt WHERE ( gt.GameID = @GameID ) AND ( gt.TeamID = t.ID ) ORDER BY gt.Place ASC", conn);
-        comm.Parameters.Add("@GameID", p);
+        comm.Parameters.Add("@GameID", idHry);
 
         conn.Open();
 
