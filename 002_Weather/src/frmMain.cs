@@ -21,7 +21,7 @@ namespace Weather
         /// <summary>
         /// Handler udalosti stisknuti tlacitka start, otevre nastaveni simulace
         /// </summary>
-        private void btnFinishNormal_Click(object sender, EventArgs e) {
+        private void btnStart_Click(object sender, EventArgs e) {
             this.Visible = false;
             frmOptions frm = new frmOptions();
             // ShowDialog blocks until the options form, and the simulation it shows modally, has

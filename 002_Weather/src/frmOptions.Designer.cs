@@ -5,7 +5,7 @@ namespace Weather {
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-        private System.Windows.Forms.Button btnFinishNormal;
+        private System.Windows.Forms.Button btnStart;
         private System.Windows.Forms.NumericUpDown nudMin;
         private System.Windows.Forms.NumericUpDown nudMax;
 
@@ -28,28 +28,28 @@ namespace Weather {
         /// </summary>
         private void InitializeComponent() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmOptions));
-            this.btnFinishNormal = new System.Windows.Forms.Button();
+            this.btnStart = new System.Windows.Forms.Button();
             this.nudMin = new System.Windows.Forms.NumericUpDown();
             this.nudMax = new System.Windows.Forms.NumericUpDown();
             ((System.ComponentModel.ISupportInitialize)(this.nudMin)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nudMax)).BeginInit();
             this.SuspendLayout();
             // 
-            // btnFinishNormal
+            // btnStart
             // 
-            this.btnFinishNormal.BackColor = System.Drawing.Color.Black;
-            this.btnFinishNormal.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnFinishNormal.FlatAppearance.BorderSize = 0;
-            this.btnFinishNormal.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnFinishNormal.Font = new System.Drawing.Font("Handel Gothic AT", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.btnFinishNormal.ForeColor = System.Drawing.Color.White;
-            this.btnFinishNormal.Location = new System.Drawing.Point(624, 378);
-            this.btnFinishNormal.Name = "btnFinishNormal";
-            this.btnFinishNormal.Size = new System.Drawing.Size(196, 44);
-            this.btnFinishNormal.TabIndex = 9;
-            this.btnFinishNormal.Text = "Start";
-            this.btnFinishNormal.UseVisualStyleBackColor = false;
-            this.btnFinishNormal.Click += new System.EventHandler(this.btnFinishNormal_Click);
+            this.btnStart.BackColor = System.Drawing.Color.Black;
+            this.btnStart.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnStart.FlatAppearance.BorderSize = 0;
+            this.btnStart.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnStart.Font = new System.Drawing.Font("Handel Gothic AT", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.btnStart.ForeColor = System.Drawing.Color.White;
+            this.btnStart.Location = new System.Drawing.Point(624, 378);
+            this.btnStart.Name = "btnStart";
+            this.btnStart.Size = new System.Drawing.Size(196, 44);
+            this.btnStart.TabIndex = 9;
+            this.btnStart.Text = "Start";
+            this.btnStart.UseVisualStyleBackColor = false;
+            this.btnStart.Click += new System.EventHandler(this.btnStart_Click);
             // 
             // nudMin
             // 
@@ -110,7 +110,7 @@ namespace Weather {
             this.ClientSize = new System.Drawing.Size(821, 486);
             this.Controls.Add(this.nudMax);
             this.Controls.Add(this.nudMin);
-            this.Controls.Add(this.btnFinishNormal);
+            this.Controls.Add(this.btnStart);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "frmOptions";

@@ -19,7 +19,7 @@ namespace Weather
         /// <summary>
         /// Handler udalosti stisknuti tlacitka dokoncit
         /// </summary>
-        private void btnFinishNormal_Click(object sender, EventArgs e) {
+        private void btnStart_Click(object sender, EventArgs e) {
             this.Visible = false;
             // The form is hidden first and closed only after the simulation dialog returns.
             WeatherGame wg = new WeatherGame();

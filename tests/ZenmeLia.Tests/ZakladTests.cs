@@ -99,7 +99,7 @@ public class ZakladTests : Pomoc
         Weather.frmSimulation simulace = null;
         int interval = 0;
 
-        Modalne(() => Klik(Pole<Button>(hlavni, "btnFinishNormal")), moznosti =>
+        Modalne(() => Klik(Pole<Button>(hlavni, "btnStart")), moznosti =>
         {
             NumericUpDown min = Pole<NumericUpDown>(moznosti, "nudMin");
             NumericUpDown max = Pole<NumericUpDown>(moznosti, "nudMax");
@@ -107,7 +107,7 @@ public class ZakladTests : Pomoc
             min.Value = 5;
             Assert.Equal(5, max.Value);
             max.Value = 6;
-            Modalne(() => Klik(Pole<Button>(moznosti, "btnFinishNormal")), dialog =>
+            Modalne(() => Klik(Pole<Button>(moznosti, "btnStart")), dialog =>
             {
                 simulace = (Weather.frmSimulation)dialog;
                 Assert.NotNull(simulace.BackgroundImage);
